@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Threading;
-using ClassSpecial;
+using static IxraTix.ClassSpecial;
 using ChartDirector;
 
 namespace IxraTix

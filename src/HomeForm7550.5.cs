@@ -9,7 +9,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using ChartDirector;
 using CDI;
-using SliderColor;
+using MB.Controls;
 
 namespace IxraTix
 {

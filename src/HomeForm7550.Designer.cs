@@ -663,14 +663,5 @@ namespace IxraTix
                 e.Handled = true;
             }
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -380,14 +380,5 @@ namespace IxraTix
             this.mmTimerLoading.Stop();
             this.Hide();
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

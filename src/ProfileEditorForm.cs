@@ -2,11 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using CDI.LineControl;
-using ClassSpecial;
+using static IxraTix.ClassSpecial;
 using ChartDirector;
 using MB.Controls;
 using System.Threading;
 using System.Windows.Forms;
+using TextBox = System.Windows.Forms.TextBox;
 
 namespace IxraTix
 {
@@ -124,7 +125,6 @@ namespace IxraTix
         string ImportReflowMsg = "";
         public byte OkFlag,FormType,ConnectionFlag;
 
-        private IContainer components;
         private TabControl tabControlProfileEditor;
         private TabPage tabCreateProfile;
         private Label lblCreateProfileParameters;

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using ColorSlider;
+using MB.Controls;
 namespace IxraTix
 {
     public partial class ProfileEditorForm7550 : Form

@@ -626,6 +626,15 @@ namespace IxraTix
         /// </summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
+            if (UpperLowerHeaters ? EditUpperLowerParameters() : EditParameters())
+            {
+                UpdateEditedProfile();
+            }
+        }
+
+        //Shows the selected profile in the three-heater editor; true when it was changed there
+        private bool EditParameters()
+        {
             // Gather the information
             EditParametersForm Edit = new EditParametersForm();
             Edit.LanguagePack = LanguagePack;
@@ -678,7 +687,15 @@ namespace IxraTix
                 SelectedSoakMsg = Edit.EditSoakMsg;
                 SelectedSoakSHPw = Edit.EditSoakSHPw;
                 SelectedSoakUHPw = Edit.EditSoakUHPw;
+                return true;
+            }
+            return false;
+        }
 
+        //Keeps the edited profile and stores it on the station in place of the old one
+        private void UpdateEditedProfile()
+        {
+            {
                 // Update the local profile
                 ProfilesArray[SelectedIndex].ProfName = SelectedProfName;
                 ProfilesArray[SelectedIndex].ProfPreTemp = SelectedProfPreTemp;
@@ -865,6 +882,11 @@ namespace IxraTix
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (UpperLowerHeaters)
+            {
+                SaveUpperLowerProfile();
+                return;
+            }
             SaveFileDialog Save = new SaveFileDialog();
             Save.DefaultExt = "jprof";
             Save.Filter = strDialogSaveFilter + " (*.jprof)|*.jprof";
