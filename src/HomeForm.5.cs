@@ -174,12 +174,11 @@ namespace IxraTix
             // Every close request except one started by Application.Exit is cancelled and sent
             // through ExitFunc, which may ask the user and shut the device down. ExitFunc ends
             // with Application.Exit, which raises this event again with ApplicationExitCall, so
-            // the second pass lets the close go ahead and the handler does not loop.
+            // the second pass lets the close go ahead; calling Application.Exit again from
+            // there would loop.
             if (e.CloseReason != CloseReason.ApplicationExitCall) {
                 e.Cancel = true;
                 ExitFunc();
-            } else {
-                System.Windows.Forms.Application.Exit();
             }
         }
 

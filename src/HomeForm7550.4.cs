@@ -904,10 +904,6 @@ namespace IxraTix
 
 				ExitFunc();
 			}
-			else
-			{
-				Application.Exit();
-			}
 		}
 
 		private void btnHeatersState_Click(object sender, System.EventArgs e)

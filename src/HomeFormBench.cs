@@ -455,10 +455,6 @@ namespace IxraTix
                 e.Cancel = true;
                 ExitFunc();
             }
-            else
-            {
-                Application.Exit();
-            }
         }
 
         private void DrawChart()

@@ -291,10 +291,6 @@ namespace IxraTix
                 e.Cancel = true;
                 ExitFunc();
             }
-            else
-            {
-                Application.Exit();
-            }
         }
 
         private void ControlsOfflineProperties()

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,6 +18,25 @@ namespace IxraTix.Tests
     public static class Station
     {
         static int count;
+
+        [DllImport("__Internal")]
+        static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
+        /// The program reads its settings and language files beside Application.ExecutablePath,
+        /// the first command-line argument: under the test host that is the host, so the tests
+        /// name the program built beside them instead.
+        /// </summary>
+        static Station()
+        {
+            mono_runtime_set_main_args(1, new[] { typeof(StartForm).Assembly.Location });
+            string stubs = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(StartForm).Assembly.Location), "../../../../stubs"));
+            Environment.SetEnvironmentVariable("PATH", stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("IEXPLORE_LOG", BrowserLog);
+        }
+
+        /// <summary>The addresses that the browser stand-in was given.</summary>
+        public static readonly string BrowserLog = Path.Combine(Path.GetTempPath(), "ixratix-browser-" + Guid.NewGuid().ToString("N") + ".log");
 
         public static void Use(int product = 0, int mode = 0, string password = "", string serial = null, double speed = 1, int devices = 1)
         {

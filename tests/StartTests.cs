@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxraTix.Tests
+{
+    public class StartTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Ui.CloseAll();
+        }
+
+        public static string SettingsFile
+        {
+            get { return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "setting.evnetra"); }
+        }
+
+        static StartForm Start()
+        {
+            StartForm form = new StartForm();
+            Ui.Run(() =>
+            {
+                form.Show();
+                Ui.Call(form, "mmTimerConnection_Tick");
+            });
+            return form;
+        }
+
+        [Fact]
+        public void S1_StartWritesDefaultSettingsAndListsTheStations()
+        {
+            Station.Use(serial: "IX85110777");
+            File.Delete(SettingsFile);
+            StartForm form = Start();
+            Assert.True(File.Exists(SettingsFile));
+            ComboBox devices = Ui.Get<ComboBox>(form, "comboxDevices");
+            Assert.Equal("IX85110777", devices.Items[0]);
+            Assert.Equal("Connect to Device", Ui.Get<Button>(form, "btnConnect").Text);
+
+            Station.Use(devices: 0);
+            Ui.Call(form, "mmTimerConnection_Tick");
+            Assert.True(Ui.Get<Label>(form, "lblNoDetected").Visible);
+            Assert.False(Ui.Get<ComboBox>(form, "comboxDevices").Visible);
+        }
+
+        [Theory]
+        [InlineData(0, typeof(HomeForm))]
+        [InlineData(1, typeof(HomeForm7550))]
+        [InlineData(3, typeof(HomeFormBench))]
+        [InlineData(5, typeof(HomeFormSolder))]
+        public void S2_ConnectOpensTheHomeFormOfTheProduct(int product, Type home)
+        {
+            Station.Use(product: product);
+            StartForm form = Start();
+            Form opened = null;
+            Ui.Run(() => Ui.Call(form, "btnConnect_Click"), f => { if (f.GetType() != home) return false; opened = f; f.Close(); return true; });
+            Assert.NotNull(opened);
+        }
+    }
+}

@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace IxraTix.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as a user would: their own handlers are called by name, and the
+    /// modal windows they open (message boxes, file dialogs, the program's dialogs) are answered
+    /// while they are open.
+    /// </summary>
+    public static class Ui
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>The texts of the message boxes shown so far.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        static readonly Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>();
+        static readonly HashSet<Form> handled = new HashSet<Form>();
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            Type type = target.GetType();
+            while (type.GetMethod(method, All) == null) type = type.BaseType;
+            return type.GetMethod(method, All).Invoke(target, args.Length == 0 && type.GetMethod(method, All).GetParameters().Length == 2 ? new object[] { target, EventArgs.Empty } : args);
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            return (T)FieldOf(target.GetType(), field).GetValue(target);
+        }
+
+        public static void Set(object target, string field, object value)
+        {
+            FieldOf(target.GetType(), field).SetValue(target, value);
+        }
+
+        static FieldInfo FieldOf(Type type, string field)
+        {
+            while (type.GetField(field, All) == null) type = type.BaseType;
+            return type.GetField(field, All);
+        }
+
+        /// <summary>Runs the action; the answers go, in order, to the modal windows it opens.
+        /// A message box not answered gets its first button, any other dialog is cancelled.</summary>
+        public static void Run(Action action, params Func<Form, bool>[] queued)
+        {
+            answers.Clear();
+            foreach (Func<Form, bool> answer in queued) answers.Enqueue(answer);
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 })
+            {
+                timer.Tick += delegate { AnswerOpenDialogs(); };
+                timer.Start();
+                action();
+                Pump(100);
+                timer.Stop();
+            }
+            Assert(answers.Count == 0, answers.Count + " answers were not used");
+        }
+
+        public static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            } while (DateTime.Now < end);
+        }
+
+        static void Assert(bool condition, string message)
+        {
+            if (!condition) throw new Xunit.Sdk.XunitException(message);
+        }
+
+        //Only the newest modal window is answered: one below it is still busy opening it
+        static void AnswerOpenDialogs()
+        {
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+            if (form == null || handled.Contains(form)) return;
+            handled.Add(form);
+            if (form.GetType().Name == "MessageBoxForm")
+            {
+                Messages.Add(Get<string>(form, "msgbox_text"));
+            }
+            if (answers.Count > 0 && answers.Peek()(form))
+            {
+                answers.Dequeue();
+            }
+            else if (form.GetType().Name == "MessageBoxForm")
+            {
+                Get<Button[]>(form, "buttons")[0].PerformClick();
+            }
+            else
+            {
+                form.DialogResult = DialogResult.Cancel;
+            }
+        }
+
+        /// <summary>Answers the next message box with the result.</summary>
+        public static Func<Form, bool> Message(DialogResult result)
+        {
+            return form =>
+            {
+                if (form.GetType().Name != "MessageBoxForm") return false;
+                form.DialogResult = result;
+                return true;
+            };
+        }
+
+        /// <summary>Answers the next file dialog with the path.</summary>
+        public static Func<Form, bool> File(string path)
+        {
+            return form =>
+            {
+                if (form.GetType().Name != "DialogForm") return false;
+                object dialog = Get<object>(form, "owner");
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+                return true;
+            };
+        }
+
+        /// <summary>Answers the next dialog of type T with the action, which closes it.</summary>
+        public static Func<Form, bool> Dialog<T>(Action<T> act) where T : Form
+        {
+            return form =>
+            {
+                if (!(form is T)) return false;
+                act((T)form);
+                return true;
+            };
+        }
+
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        public static void CloseAll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+            handled.Clear();
+        }
+
+        public static string TempFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), "ixratix-" + Guid.NewGuid().ToString("N") + extension);
+        }
+    }
+}
