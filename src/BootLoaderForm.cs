@@ -288,6 +288,7 @@ namespace IxraTix
                         // Each step below runs only if the previous one left USBError at 0. The
                         // first failure skips all later steps.
                         SLUSBXpressDLL.Status = SLUSBXpressDLL.SI_SetTimeouts(5000, 1000);
+                        USBError = 0;
                         ClassSpecial.SendCommand(0xEE, ref USBError);
                         if (USBError == 0)
                         {  

@@ -29,15 +29,6 @@ namespace IxraTix
         public ColorsForm()
         {
             InitializeComponent();
-            if (ThreeThermo == 1)
-            {
-                btnColor4.Visible = false;
-                btnColor5.Visible = false;
-                lblTC4Color.Visible = false;
-                lblTC5Color.Visible = false;
-                panel4.Visible = false;
-                panel5.Visible = false;
-            }
         }
 
         private void btnColor1_Click(object sender, EventArgs e)
@@ -115,6 +106,17 @@ namespace IxraTix
 
             btnColor5.BackColor = System.Drawing.ColorTranslator.FromHtml("#" + color5.ToString("X6"));
             panel5.Visible = true;
+
+            // The caller sets ThreeThermo after the constructor, so TC4 and TC5 are hidden here.
+            if (ThreeThermo == 1)
+            {
+                btnColor4.Visible = false;
+                btnColor5.Visible = false;
+                lblTC4Color.Visible = false;
+                lblTC5Color.Visible = false;
+                panel4.Visible = false;
+                panel5.Visible = false;
+            }
         }
 
         private void IntializeVariables()

@@ -418,6 +418,7 @@ namespace IxraTix
 						analysisForm2.UHPower = array10;
 						analysisForm2.LHPower = array11;
 						analysisForm2.SHPower = array12;
+						analysisForm2.ThreeThermo = binaryReader.ReadByte();
 						if (Options.OptTempType == 0)
 						{
 							analysisForm2.DefaultMaxTemp = num3;

@@ -289,6 +289,7 @@ namespace IxraTix
                                 childform.UHPower = PTUHPower;
                                 childform.LHPower = PTLHPower;
                                 childform.SHPower = PTSHPower;
+                                childform.ThreeThermo = reader.ReadByte();
                                 if (Options.OptTempType == 0)
                                 {
                                     childform.DefaultMaxTemp = PTMaxTemp;

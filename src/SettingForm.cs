@@ -630,14 +630,14 @@ namespace IxraTix
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
 			// Field order is the file layout, and whatever reads the file must read the same
-			// order; product 3 writes a shorter record of three fields.
-			if (EvnetraProductID == 3)
+			// order; products 3 and 5 write a shorter record of three fields.
+			if (EvnetraProductID == 3 || EvnetraProductID == 5)
 			{
 				// FileMode.Create truncates an existing settings file before writing.
 				FileStream FileWrite = new FileStream(Options.OptSettingPath,FileMode.Create);
 				BinaryWriter BinaryWriteObject = new BinaryWriter(FileWrite);
 				BinaryWriteObject.Write(Options.OptTempType);
-				BinaryWriteObject.Write(Options.OptTempScale);
+				BinaryWriteObject.Write(Options.OptTimeScale);
 				BinaryWriteObject.Write(Options.LanguageFlag);
 
 				BinaryWriteObject.Close();
@@ -665,7 +665,7 @@ namespace IxraTix
 
 		private void sliderSafetyTemp_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
 		{
-			SafetyTemp = Convert.ToInt16(sliderSafetyTemp.Value);
+			SafetyTemp = Options.OptTempType == 0 ? Convert.ToInt16(sliderSafetyTemp.Value) : ClassSpecial.TempConvert(Convert.ToInt16(sliderSafetyTemp.Value), 0);
 			txtSafetyTempValue.Text = sliderSafetyTemp.Value.ToString();
 		}
 

@@ -75,8 +75,8 @@ namespace IxraTix
 			BinaryReader brReader;
 			try
 			{
-				// File layout, in order: byte, Int16, Int16, byte, byte, byte, Int16, then four
-				// bytes, 14 bytes in all. A short or missing file throws into the default path.
+				// File layout, in order: byte, Int16, Int16, byte, byte, byte, Int16, byte, byte,
+				// Int16, Int16, 16 bytes in all. A short or missing file throws into the default path.
 				Options.OptSettingPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\setting.evnetra";
 				fsInputFile = new FileStream(Options.OptSettingPath, FileMode.Open);
 				brReader = new BinaryReader((Stream)fsInputFile);
@@ -89,8 +89,8 @@ namespace IxraTix
 				Options.OptManualAlarmTemp = brReader.ReadInt16();
 				Options.OptAutoRunFlag = brReader.ReadByte();
 				Options.OptOfflineDevice = brReader.ReadByte();
-				Options.OptMassPeakTemp = brReader.ReadByte();
-				Options.OptMassPeak = brReader.ReadByte();
+				Options.OptMassPeakTemp = brReader.ReadInt16();
+				Options.OptMassPeak = brReader.ReadInt16();
 				brReader.Close();
 				fsInputFile.Close();
 			}

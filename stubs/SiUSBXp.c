@@ -11,8 +11,8 @@
  *   SIUSBXP_SPEED     how many times faster than real time the temperatures move (default 1)
  * Physical inputs, read at each reading: SIUSBXP_MACHINE_MODE (products 1 and 4: 0 park,
  * 1 normal; default 1), SIUSBXP_HANDPIECE and SIUSBXP_PREHEATER (product 3; default 1).
- * SIUSBXP_DROP: each new value "N..." makes the station ignore the next N commands, as a
- * station that stops answering does until it is reset.
+ * SIUSBXP_DROP: each new value "N" or "N@K" makes the station ignore N writes from the host (after
+ * K more that it takes), as a station that stops answering does until it is reset.
  */
 #include <math.h>
 #include <stdio.h>
@@ -27,7 +27,7 @@
 enum { IDLE, MANUAL, PROFILE };
 enum { NONE, STORE, READ_PROFILE, TABLE_READ, TABLE_WRITE, WITH_PACKET, BOOT_COUNT, BOOT_DATA, BOOT_SIGN };
 
-static int read_number, opened, product, mode, step, expect_op, boot_left, drops_left;
+static int skips_left, read_number, opened, product, mode, step, expect_op, boot_left, drops_left;
 static char serial[11], password[21], last_drop[64];
 static unsigned char table[50], names[51][4][20], pending[34];
 static unsigned char profiles[51][22]; /* bytes 1..21 of the profile packet, index = number */
@@ -410,6 +410,7 @@ int SI_Write(void *handle, unsigned char *buf, int n, int *written, int o)
     {
         strncpy(last_drop, d, sizeof last_drop - 1);
         drops_left = atoi(d);
+        skips_left = strchr(d, '@') ? atoi(strchr(d, '@') + 1) : 0;
     }
     if (n == 1 && buf[0] == 0xEE)
     {
@@ -417,18 +418,22 @@ int SI_Write(void *handle, unsigned char *buf, int n, int *written, int o)
         drops_left = 0; expect_op = NONE; out_len = 0;
         queue(&answer, 1);
     }
-    else if (drops_left > 0) drops_left--;
-    else if (n == 1 && buf[0] == 0xAA) host_ack();
-    else if (n == 4 && buf[0] == 0xCC)
+    else if (drops_left > 0 && skips_left == 0) drops_left--;
+    else
     {
-        sum = buf[0] + buf[1] + buf[2];
-        if (sum == buf[3]) command(buf[1], buf[2]);
-    }
-    else if (n == 34 && buf[0] == 0xBB)
-    {
-        int i;
-        for (sum = 0, i = 0; i < 33; i++) sum += buf[i];
-        if (sum == buf[33]) data(buf);
+        if (skips_left > 0) skips_left--;
+        if (n == 1 && buf[0] == 0xAA) host_ack();
+        else if (n == 4 && buf[0] == 0xCC)
+        {
+            sum = buf[0] + buf[1] + buf[2];
+            if (sum == buf[3]) command(buf[1], buf[2]);
+        }
+        else if (n == 34 && buf[0] == 0xBB)
+        {
+            int i;
+            for (sum = 0, i = 0; i < 33; i++) sum += buf[i];
+            if (sum == buf[33]) data(buf);
+        }
     }
     return OK;
 }

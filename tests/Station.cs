@@ -38,6 +38,16 @@ namespace IxraTix.Tests
         /// <summary>The addresses that the browser stand-in was given.</summary>
         public static readonly string BrowserLog = Path.Combine(Path.GetTempPath(), "ixratix-browser-" + Guid.NewGuid().ToString("N") + ".log");
 
+        /// <summary>The settings and language as StartForm reads them at the start.</summary>
+        public static ClassSpecial.LanguagePkg Language()
+        {
+            StartForm start = new StartForm();
+            Ui.Call(start, "GetSettings");
+            Ui.Call(start, "GetLanguagePkg");
+            start.Dispose();
+            return start.LanguagePack;
+        }
+
         public static void Use(int product = 0, int mode = 0, string password = "", string serial = null, double speed = 1, int devices = 1)
         {
             Environment.SetEnvironmentVariable("SIUSBXP_DEVICES", devices.ToString());
