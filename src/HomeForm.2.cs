@@ -360,7 +360,7 @@ namespace IxraTix
                     // is converted with TempConvert(..., 0).
                     if (ProcessType == 0)
                         ProcessAlarmTempCel = ManualAlarmTempCel;
-                    else if (RunProfTempType == 0)
+                    else if (RunProfTempType == 0 || RunProfAlarmTemp == 0)
                         ProcessAlarmTempCel = RunProfAlarmTemp;
                     else
                         ProcessAlarmTempCel = ClassSpecial.TempConvert(RunProfAlarmTemp, 0);
@@ -639,12 +639,9 @@ namespace IxraTix
         //------------------------------------------------------------ comboxTimeScale_TextChanged
         private void comboxTimeScale_TextChanged(object sender, EventArgs e)
         {
-            // Any text change flips the time scale between seconds (0) and minutes (1). This
-            // assumes the combo box holds exactly those two choices.
-            if (TimeScaleFlag == 0)
-                TimeScaleFlag = 1;
-            else
-                TimeScaleFlag = 0;
+            // The selection is the time scale: seconds (0) or minutes (1).
+            TimeScaleFlag = Convert.ToByte(comboxTimeScale.SelectedIndex);
+            Options.OptTimeScale = TimeScaleFlag;
 
             try
             {

@@ -236,7 +236,7 @@ namespace IxraTix
 					}
 
 					// The alarm is kept internally in Celsius whatever unit the profile used.
-					if (RunProfTempType == 0)
+					if (RunProfTempType == 0 || RunProfAlarmTemp == 0)
 					{
 						ProcessAlarmTempCel = RunProfAlarmTemp;
 					}
@@ -456,8 +456,7 @@ namespace IxraTix
 			// Soak end index adds to the preheat index; soak 180 after preheat 150 at 1.1 per
 			// second adds 30/0.275 = 109, so soak ends at sample 823.
 			SoakingTimeNeeded = Convert.ToInt32((RunProfSoakTemp - RunProfPreTemp) / (SoakingRate * 0.25) + PreheatTimeNeeded);
-			// If the profile temperatures make any of these indexes reach 1441 or more, the writes
-			// below go past the array end and throw.
+			// A long peak time can carry the plateau past the array end: it is cut there.
 			ReflowTimeNeeded = Convert.ToInt32((RunProfPeakTemp - RunProfSoakTemp) / (PeakRate * 0.25) + SoakingTimeNeeded);
 
 			TmpGuideCurveArray[0] = RefTemp ;
@@ -481,7 +480,7 @@ namespace IxraTix
 			// The peak plateau runs one sample per unit of RunProfPeakTime, so at four samples per
 			// second it lasts a quarter of the stored time; the inclusive bound adds one more
 			// sample.
-			for (int i=ReflowTimeNeeded ; i<=(ReflowTimeNeeded + PeakZoneTime) ; i++)
+			for (int i=ReflowTimeNeeded ; i<=(ReflowTimeNeeded + PeakZoneTime) && i<1441 ; i++)
 			{
 				TmpGuideCurveArray[i] = RunProfPeakTemp ;
 			}

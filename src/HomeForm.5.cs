@@ -629,7 +629,7 @@ namespace IxraTix
                         ProcessType = 1;
                     }
                     // Change profile temperature to celsius
-                    if (RunProfTempType == 0) {
+                    if (RunProfTempType == 0 || RunProfAlarmTemp == 0) {
                         ProcessAlarmTempCel = RunProfAlarmTemp;
                     } else {
                         ProcessAlarmTempCel = ClassSpecial.TempConvert(RunProfAlarmTemp, 0);

@@ -365,7 +365,7 @@ namespace IxraTix
 				}
 
 				// ProcessAlarmTempCel is always held in Celsius, whatever unit the profile uses.
-				if(RunProfTempType==0)
+				if(RunProfTempType==0||RunProfAlarmTemp==0)
 				{
 					ProcessAlarmTempCel = RunProfAlarmTemp;
 				}
@@ -621,18 +621,11 @@ namespace IxraTix
 
 		private void txtManualAlarmTempValue_Leave(object sender, System.EventArgs e)
 		{
-			// OldManualAlarmTempValue is held in Celsius and converted when the options use the
-			// other unit. Non-empty text is left as typed.
+			// OldManualAlarmTempValue is already held in the display unit. Non-empty text is left
+			// as typed.
 			if(txtManualAlarmTempValue.Text=="")
 			{
-				if(Options.OptTempType==0)
-				{
-					txtManualAlarmTempValue.Text=OldManualAlarmTempValue.ToString();
-				}
-				else
-				{
-					txtManualAlarmTempValue.Text=ClassSpecial.TempConvert(OldManualAlarmTempValue,1).ToString();															
-				}
+				txtManualAlarmTempValue.Text=OldManualAlarmTempValue.ToString();
 			}
 		}
 		/// <summary>

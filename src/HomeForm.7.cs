@@ -72,9 +72,9 @@ namespace IxraTix
             editor.EditProfSoakTemp = Convert.ToInt16(ProfileToImportData[3] + ProfileToImportData[4] * 256);
             editor.EditProfPeakTemp = Convert.ToInt16(ProfileToImportData[5] + ProfileToImportData[6] * 256);
             editor.EditProfPeakTime = Convert.ToInt16(ProfileToImportData[7] + ProfileToImportData[8] * 256);
-            // A low byte of 255 marks "no alarm" and becomes 0, whatever the high byte holds. This
+            // A high byte of 255 marks "no alarm" (the station sends 255,255) and becomes 0. This
             // is the reverse of the file-reading path, which writes a zero alarm as 255,255.
-            if (ProfileToImportData[9] == 255)
+            if (ProfileToImportData[10] == 255)
                 editor.EditProfAlarmTemp = 0;
             else
                 editor.EditProfAlarmTemp = Convert.ToInt16(ProfileToImportData[9] + ProfileToImportData[10] * 256);
@@ -187,7 +187,7 @@ namespace IxraTix
 
             // The process alarm is always held in unit type 0, so a profile stored in the other
             // unit is converted.
-            if (RunProfTempType == 0)
+            if (RunProfTempType == 0 || RunProfAlarmTemp == 0)
                 ProcessAlarmTempCel = RunProfAlarmTemp;
             else
                 ProcessAlarmTempCel = ClassSpecial.TempConvert(RunProfAlarmTemp, 0);

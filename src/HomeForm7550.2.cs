@@ -312,11 +312,12 @@ namespace IxraTix
             }
             if (ErrorFlag == 0)
             {
-                // The mass peak entries are stored in the settings even for other run types. Here
-                // they are saved before the settings dialog, so they persist even if that dialog
-                // is cancelled.
-                Options.OptMassPeakTemp = Convert.ToInt16(MassPeakTemp);
-                Options.OptMassPeak = Convert.ToInt16(MassPeakTime);
+                // The entries of a mass run are stored in the settings, for the next mass run.
+                if (ProcessType == 6)
+                {
+                    Options.OptMassPeakTemp = Convert.ToInt16(MassPeakTemp);
+                    Options.OptMassPeak = Convert.ToInt16(MassPeakTime);
+                }
                 // Create truncates the settings file and rewrites it whole. The order and types of
                 // these writes are the file layout, so the code that reads it must read the same
                 // fields in the same order.
@@ -413,19 +414,19 @@ namespace IxraTix
                 if (ProcessType != 0)
                 {
                     USBError = 0;
-                    // A profile alarm above the safety limit is clamped to the limit. Mass runs
-                    // keep their own alarm. The label is refreshed so the shown value matches what
-                    // is sent, converted for display when the unit setting is not 0.
-                    if (ProcessType != 6 && RunProfAlarmTemp > SafetyTemp)
+                    // A profile alarm above the safety limit (Celsius) is clamped to the limit, kept
+                    // in the profile's unit. Mass runs keep their own alarm. The label is refreshed
+                    // so the shown value matches what is sent, in the display unit.
+                    if (ProcessType != 6 && (RunProfTempType == 0 ? RunProfAlarmTemp : ClassSpecial.TempConvert(RunProfAlarmTemp, 0)) > SafetyTemp)
                     {
-                        RunProfAlarmTemp = SafetyTemp;
+                        RunProfAlarmTemp = RunProfTempType == 0 ? SafetyTemp : ClassSpecial.TempConvert(SafetyTemp, 1);
                         if (Options.OptTempType == 0)
                         {
-                            lblProfileAlarmTempValue.Text = RunProfAlarmTemp.ToString();
+                            lblProfileAlarmTempValue.Text = SafetyTemp.ToString();
                         }
                         else
                         {
-                            lblProfileAlarmTempValue.Text = ClassSpecial.TempConvert(RunProfAlarmTemp, 1).ToString();
+                            lblProfileAlarmTempValue.Text = ClassSpecial.TempConvert(SafetyTemp, 1).ToString();
                         }
                     }
                     // Manual runs (type 0) send no profile. Only the start command below is issued
@@ -487,7 +488,7 @@ namespace IxraTix
                 }
                 else
                 {
-                    if (RunProfTempType == 0)
+                    if (RunProfTempType == 0 || RunProfAlarmTemp == 0)
                     {
                         ProcessAlarmTempCel = RunProfAlarmTemp;
                     }
@@ -732,7 +733,7 @@ namespace IxraTix
                 }
                 else
                 {
-                    Mark markAlarm2 = XYChartObj.yAxis().addMark(ClassSpecial.TempConvert(MassPeakTemp, 1), 0xff8000, LanguagePack.LanPkg[10] + " = " + ClassSpecial.TempConvert(MassPeakTemp, 1) + " " + TempChar);
+                    Mark markAlarm2 = XYChartObj.yAxis().addMark(MassPeakTemp, 0xff8000, LanguagePack.LanPkg[10] + " = " + MassPeakTemp + " " + TempChar);
                     markAlarm2.setLineWidth(1);
                     markAlarm2.setAlignment(Chart.TopRight);
                     if (RunningFlag == 1)

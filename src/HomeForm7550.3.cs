@@ -11,22 +11,13 @@ namespace IxraTix
     public partial class HomeForm7550 : Form
     {
         /// <summary>
-        /// Each change of the time-scale box flips TimeScaleFlag between 0 and 1, so this stays
-        /// right only if the box offers exactly two choices.
+        /// The time-scale box sets TimeScaleFlag and the saved setting.
         /// </summary>
         private void comboxTimeScale_TextChanged(object sender, EventArgs e)
         {
-
-            if (TimeScaleFlag == 0)
-            {
-                TimeScaleFlag = 1;
-
-            }
-            else
-            {
-                TimeScaleFlag = 0;
-
-            }
+            // The selection is the time scale: seconds (0) or minutes (1).
+            TimeScaleFlag = Convert.ToByte(comboxTimeScale.SelectedIndex);
+            Options.OptTimeScale = TimeScaleFlag;
             try
             {
                 // FileMode.Create truncates the settings file, so every field is written again.

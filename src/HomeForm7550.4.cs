@@ -29,7 +29,7 @@ namespace IxraTix
 			// converted again.
 			if(this.ChangeTempTypeFlag == 1)
 			{
-				for(i = 0 ; i < this.DrawArrayIndex; i++)
+				for(i = 0 ; i < Math.Min(this.DrawArrayIndex, this.TC1ReadingDraw.Length); i++)
 				{
 					this.TC1ReadingDraw[i] = ClassSpecial.TempConvert(System.Convert.ToInt16(this.TC1ReadingDraw[i]), this.Options.OptTempType);
 				}
@@ -961,8 +961,8 @@ namespace IxraTix
 		private void menubtnSaveProcessDataFile_Click(object sender, System.EventArgs e)
 		{
 			// The sample count is fixed when the menu opens, so samples taken while the dialog is
-			// open are not written.
-			int ArrayCounter = this.TimeIndex;
+			// open are not written. A mass run past ProcessTime holds its last samples only.
+			int ArrayCounter = Math.Min(this.TimeIndex, this.TC1ReadingCel.Length);
 
 			
 			System.Windows.Forms.SaveFileDialog SaveDlg = new SaveFileDialog();

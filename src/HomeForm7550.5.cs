@@ -457,7 +457,7 @@ namespace IxraTix
 		{
 			AnalysisForm7550 analysisForm = new AnalysisForm7550();
 			analysisForm.Options = Options;
-			analysisForm.ProcessTime = TimeIndex;
+			analysisForm.ProcessTime = Math.Min(TimeIndex, TC1ReadingCel.Length);
 			analysisForm.IntializeArraies();
 			analysisForm.LanguagePack = LanguagePack;
 			double[] array = new double[analysisForm.ProcessTime];

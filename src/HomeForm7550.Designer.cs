@@ -100,7 +100,7 @@ namespace IxraTix
                 frmProfileEditor.EditProfSoakTemp = Convert.ToInt16(ProfileToImportData[3] + ProfileToImportData[4] * 256);
                 frmProfileEditor.EditProfPeakTemp = Convert.ToInt16(ProfileToImportData[5] + ProfileToImportData[6] * 256);
                 frmProfileEditor.EditProfPeakTime = Convert.ToInt16(ProfileToImportData[7] + ProfileToImportData[8] * 256);
-                if (ProfileToImportData[9] == 255)
+                if (ProfileToImportData[10] == 255)
                 {
                     frmProfileEditor.EditProfAlarmTemp = 0;
                 }

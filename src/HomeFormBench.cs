@@ -499,7 +499,7 @@ namespace IxraTix
             }
             else
             {
-                XYChartObj.yAxis().setLinearScale(32, ClassSpecial.TempConvert(MaxTemp, 1), YAxisScale);
+                XYChartObj.yAxis().setLinearScale(32, MaxTemp, YAxisScale);
             }
 
             ChartDirector.SplineLayer layer = XYChartObj.addSplineLayer();
@@ -1027,6 +1027,7 @@ namespace IxraTix
                     // The reading tick converts the plotted points, so the conversion happens
                     // between samples and not here.
                     ChangeTempTypeFlag = 1;
+                    Options.OptTempType = Options1.OptTempType;
                 }
 
             }

@@ -44,6 +44,7 @@ namespace IxraTix
         private void HomeForm_Load(object sender, EventArgs e)
         {
             GetSettings();
+            SetLanguagePkg();
             IntializeVariables();
         }
 
@@ -100,6 +101,7 @@ namespace IxraTix
                 LanguagePack.AnalysisForm7550Index = br.ReadInt16();
                 LanguagePack.ProfileEditorForm7550Index = br.ReadInt16();
                 LanguagePack.OfflineModeFormIndex = br.ReadInt16();
+                LanguagePack.HomeFormBenchIndex = br.ReadInt16();
                 LanguagePack.HomeFormSolderIndex = br.ReadInt16();
 
 
@@ -396,8 +398,10 @@ namespace IxraTix
 	            {
                     byte LanguageFlag = 0;
                     LanguageFlag = Opt.LanguageFlag;
+                    GetLanguagePkg(ref LanguageFlag);
                     Options.LanguageFlag = LanguageFlag;
 		            Opt.LanguageFlag = LanguageFlag;
+                    SetLanguagePkg();
 	            }
 
                 // On a unit change the four boxes are converted in place from the old unit to the
@@ -430,6 +434,7 @@ namespace IxraTix
                         strTempChar = "° F";
                     }
 
+                    Options.OptTempType = Opt.OptTempType;
                     //temp unit update
                     lblTempStr1.Text = strTempChar;
                     lblTempStr2.Text = strTempChar;

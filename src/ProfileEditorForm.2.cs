@@ -305,7 +305,7 @@ namespace IxraTix
                     ClearEditProfileVar();
                     SetEditProfileVar();
                     mmTimerLive.Start();
-                    MessageBox.Show(LanguagePack.MsgPkg[12], "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(LanguagePack.MsgPkg[11], "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     lblCreateLoading.Visible = false;
                     lblEditLoading.Visible = false;
                     EnableAll();

@@ -273,7 +273,7 @@ namespace IxraTix
                 else
                 {
                     // The dwell value redraws the chart only for profile types other than 0.
-                    if (EditProfType != 0) DrawCreateChart();
+                    if (EditProfType != 0) DrawEditChart();
                 }
             }
         }

@@ -356,8 +356,8 @@ namespace IxraTix
                 EditProfSoakTemp = Convert.ToInt16(ProfileToImportData[3] + ProfileToImportData[4] * 256);
                 EditProfPeakTemp = Convert.ToInt16(ProfileToImportData[5] + ProfileToImportData[6] * 256);
                 EditProfPeakTime = Convert.ToInt16(ProfileToImportData[7] + ProfileToImportData[8] * 256);
-                // Only byte 9 is tested for the no-alarm marker 255.
-                if (ProfileToImportData[9] == 255)
+                // The high byte 255 is the no-alarm marker.
+                if (ProfileToImportData[10] == 255)
                 {
                     EditProfAlarmTemp = 0;
                 }

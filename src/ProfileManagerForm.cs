@@ -985,12 +985,11 @@ namespace IxraTix
             // Ask about deleting the profile
             if (SelectedFlag == 1)
             {
-                // SelectedIndices[0] below needs an item to be selected right now. SelectedFlag
-                // only records that a selection change happened at some point.
+                // The profile shown (SelectedIndex), which Edit and Save act on too, is deleted.
                 if (MessageBox.Show(LanguagePack.MsgPkg[40], LanguagePack.MsgPkg[41], MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
                 {
                     // Get the selected item from the List.
-                    byte Item1index = System.Convert.ToByte(ProfileView.SelectedIndices[0]);
+                    byte Item1index = System.Convert.ToByte(SelectedIndex);
 
                     // Stop the updating.
                     mmTimerLive.Stop();
@@ -1071,6 +1070,9 @@ namespace IxraTix
                         {
                             ProfileView.Items[Item1index - 1].Selected = true;
                         }
+                        // The details, and what Edit and Save act on, follow the new selection.
+                        SelectedIndex = ProfileView.SelectedIndices[0];
+                        ProfileViewFun();
                     }
                     else
                     {

@@ -404,9 +404,8 @@ namespace IxraTix
                 EditProfSoakTemp = Convert.ToInt16(ProfileToImportData[3] + ProfileToImportData[4] * 256);
                 EditProfPeakTemp = Convert.ToInt16(ProfileToImportData[5] + ProfileToImportData[6] * 256);
                 EditProfPeakTime = Convert.ToInt16(ProfileToImportData[7] + ProfileToImportData[8] * 256);
-                // 255 in the low byte marks "no alarm" (see export), so the alarm is stored as 0.
-                // Only the low byte is checked.
-                if (ProfileToImportData[9] == 255)
+                // 255 in the high byte marks "no alarm" (see export), so the alarm is stored as 0.
+                if (ProfileToImportData[10] == 255)
                 {
                     EditProfAlarmTemp = 0;
                 }
