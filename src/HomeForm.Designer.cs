@@ -952,7 +952,7 @@ namespace IxraTix
             this.comboxTimeScale.Name = "comboxTimeScale";
             this.comboxTimeScale.Size = new System.Drawing.Size(40, 21);
             this.comboxTimeScale.TabIndex = 101;
-            this.comboxTimeScale.TextChanged += new System.EventHandler(this.comboxTimeScale_TextChanged);
+            this.comboxTimeScale.SelectedIndexChanged += new System.EventHandler(this.comboxTimeScale_TextChanged);
             // 
             // lblTC2Reading
             // 

@@ -728,7 +728,7 @@ namespace IxraTix
             this.comboxTimeScale.Name = "comboxTimeScale";
             this.comboxTimeScale.Size = new System.Drawing.Size(53, 21);
             this.comboxTimeScale.TabIndex = 101;
-            this.comboxTimeScale.TextChanged += new System.EventHandler(this.comboxTimeScale_TextChanged);
+            this.comboxTimeScale.SelectedIndexChanged += new System.EventHandler(this.comboxTimeScale_TextChanged);
             // 
             // lblTCReading
             // 

@@ -16,7 +16,7 @@ namespace IxraTix
         private void comboxTimeScale_TextChanged(object sender, EventArgs e)
         {
             // The selection is the time scale: seconds (0) or minutes (1).
-            TimeScaleFlag = Convert.ToByte(comboxTimeScale.SelectedIndex);
+            TimeScaleFlag = Convert.ToByte(comboxTimeScale.SelectedIndex == 1);
             Options.OptTimeScale = TimeScaleFlag;
             try
             {

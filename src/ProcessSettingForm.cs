@@ -517,7 +517,7 @@ namespace IxraTix
             this.comboxTimeScaleType.Name = "comboxTimeScaleType";
             this.comboxTimeScaleType.Size = new System.Drawing.Size(90, 22);
             this.comboxTimeScaleType.TabIndex = 116;
-            this.comboxTimeScaleType.TextChanged += new System.EventHandler(this.comboxTimeScaleType_TextChanged);
+            this.comboxTimeScaleType.SelectedIndexChanged += new System.EventHandler(this.comboxTimeScaleType_TextChanged);
             // 
             // lblProcessSettings
             // 

@@ -1410,7 +1410,7 @@ namespace IxraTix
             this.comboxCreateStandardType.Name = "comboxCreateStandardType";
             this.comboxCreateStandardType.Size = new System.Drawing.Size(94, 22);
             this.comboxCreateStandardType.TabIndex = 115;
-            this.comboxCreateStandardType.TextChanged += new System.EventHandler(this.comboxCreateStandardType_TextChanged);
+            this.comboxCreateStandardType.SelectedIndexChanged += new System.EventHandler(this.comboxCreateStandardType_TextChanged);
             // 
             // cboxCreateStandardProfile
             // 

@@ -127,7 +127,7 @@ namespace IxraTix
 			this.comboxLanguage.Name = "comboxLanguage";
 			this.comboxLanguage.Size = new System.Drawing.Size(188, 23);
 			this.comboxLanguage.TabIndex = 66;
-			this.comboxLanguage.TextChanged += new System.EventHandler(this.comboxLanguage_TextChanged);
+			this.comboxLanguage.SelectedIndexChanged += new System.EventHandler(this.comboxLanguage_TextChanged);
 			// 
 			// lblLanguage
 			// 

@@ -122,5 +122,30 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(form, "btnDownloadFirmware_Click"), Ui.File(Firmware(3, 3)));
             Assert.Equal(form.LanguagePack.MsgPkg[58], Ui.Messages.Single());
         }
+
+        [Fact]
+        public void S6_ChosenLanguageTakesEffectAndTheNextStartUsesIt()
+        {
+            try
+            {
+                OfflineModeForm form = OfflineTests.Offline();
+                string english = form.Text;
+                Ui.Run(() => Ui.Call(form, "btnSettings_Click"), Ui.Dialog<SettingForm>(settings =>
+                {
+                    Ui.Get<ComboBox>(settings, "comboxLanguage").SelectedIndex = 2;
+                    Ui.Get<Button>(settings, "btnOk").PerformClick();
+                }));
+                Assert.Equal(2, form.Options.LanguageFlag);
+                Assert.NotEqual(english, form.Text);
+                Ui.CloseAll();
+                StartForm start = new StartForm();
+                Ui.Run(() => start.Show());
+                Assert.Equal("Подключиться", Ui.Get<Button>(start, "btnConnect").Text);
+            }
+            finally
+            {
+                File.Delete(StartTests.SettingsFile);
+            }
+        }
     }
 }
