@@ -62,5 +62,28 @@ namespace IxraTix.Tests
             error = 0;
             ClassSpecial.USBOpenDevice(ref error, 0);
         }
+
+        /// <summary>Starts as StartForm does: settings, language, then the station's info and
+        /// lookup table, and the home form of product 0 or 1 with them.</summary>
+        public static T Home<T>(int product = 0, string serial = null, byte tempType = 0) where T : Form, new()
+        {
+            StartForm start = new StartForm();
+            Ui.Call(start, "GetSettings");
+            Ui.Call(start, "GetLanguagePkg");
+            start.Dispose();
+            Use(product: product, serial: serial, speed: 20);
+            byte error = 0;
+            byte[] table = new byte[50];
+            ClassSpecial.USBGetLookupTable(ref error, ref table);
+            ClassSpecial.Option options = start.Options;
+            options.OptTempType = tempType;
+            T home = new T();
+            foreach (KeyValuePair<string, object> field in new Dictionary<string, object> { { "Options", options }, { "LanguagePack", start.LanguagePack }, { "ConnectionFlag", (byte)1 }, { "LookupTable", table }, { "SerialNumber", Environment.GetEnvironmentVariable("SIUSBXP_SERIAL") }, { "FWVersion", "2.05" }, { "EvnetraProductID", (byte)product } })
+            {
+                Ui.Set(home, field.Key, field.Value);
+            }
+            Ui.Run(() => home.Show());
+            return home;
+        }
     }
 }
