@@ -130,5 +130,106 @@ namespace IxraTix.Tests
             Ui.Call(home, "txtManualAlarmTempValue_Leave");
             Assert.Equal(shown, alarm.Text);
         }
+
+        [Fact]
+        public void H4_FanAndPumpWhileIdle()
+        {
+            HomeForm home = Station.Home<HomeForm>();
+            Ui.Run(() => Ui.Call(home, "menubtnFan_Click"));
+            Ui.Run(() => Ui.Call(home, "menubtnPump_Click"));
+            Ui.Call(home, "mmTimerLive_Tick");
+            Assert.Equal(1, Ui.Get<byte>(home, "FanFlag"));
+            Assert.Equal(1, Ui.Get<byte>(home, "PumpFlag"));
+            Assert.Equal(Ui.Get<string>(home, "strmenubtnFan_Stop"), Ui.Get<ToolStripMenuItem>(home, "menubtnFan").Text);
+        }
+
+        [Fact]
+        public void H5_ProfileFileIsExportedUnderTheChosenNumber()
+        {
+            HomeForm home = Station.Home<HomeForm>();
+            Ui.Run(() => Ui.Call(home, "menubtnExportProfile_Click"), Ui.File(Profile("Exported", 150, 180, 230, 30, 0, 1, 0)));
+            Ui.Get<ComboBox>(home, "comboxExportProfileNum").Text = "7";
+            Ui.RunUntil(() => Ui.Call(home, "btnExportProfileNumberOk_Click"), () => Ui.Messages.Contains(home.LanguagePack.MsgPkg[43]) || Ui.Messages.Contains(home.LanguagePack.MsgPkg[12]));
+            Assert.Contains((byte)7, Station.Table());
+            Assert.Contains((byte)7, home.LookupTable);
+        }
+
+        [Fact]
+        public void H6_ProfileImportedFromTheStationOpensInTheEditor()
+        {
+            HomeForm home = Station.Home<HomeForm>(stored: () => { Station.Store(4, "Stored four"); Station.Store(9, "Hot alarm", alarm: 255); });
+            Ui.Run(() => Ui.Call(home, "menubtnImportProfile_Click"));
+            ComboBox numbers = Ui.Get<ComboBox>(home, "comboxImportProfileNum");
+            numbers.SelectedItem = 9;
+            ProfileEditorForm editor = null;
+            Ui.RunUntil(() => Ui.Call(home, "btnImportProfileNumberOk_Click"), () => editor != null,
+                Ui.Dialog<ProfileEditorForm>(f => { editor = f; f.Close(); }));
+            Assert.Equal("Hot alarm", editor.EditProfName.Trim());
+            // 255 C is an alarm: only 255,255 means none.
+            Assert.Equal(255, editor.EditProfAlarmTemp);
+        }
+
+        [Fact]
+        public void H7_ManagerDeletesTheShownProfileAndFollowsTheSelection()
+        {
+            HomeForm home = Station.Home<HomeForm>(stored: () => { Station.Store(1, "One"); Station.Store(2, "Two"); Station.Store(3, "Three"); });
+            ProfileManagerForm manager = null;
+            Ui.RunUntil(() => Ui.Call(home, "menubtnProfileManager_Click"), () => manager != null, Ui.Dialog<ProfileManagerForm>(f =>
+            {
+                manager = f;
+                ListView list = Ui.Get<ListView>(f, "ProfileView");
+                Assert.Equal(3, list.Items.Count);
+                list.Items[1].Selected = true;
+                Ui.Call(f, "ProfileView_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.Equal("Two", Ui.Get<Label>(f, "lblProfileNameValue").Text.Trim());
+                Ui.Call(f, "btnDelete_Click");
+                Assert.Equal("Three", Ui.Get<Label>(f, "lblProfileNameValue").Text.Trim());
+                Assert.Equal(1, Ui.Get<int>(f, "SelectedIndex"));
+                f.Close();
+            }));
+            Assert.DoesNotContain((byte)2, Station.Table());
+            Assert.Contains((byte)3, Station.Table());
+        }
+
+        [Fact]
+        public void H9_RunningProcessOpensInAnalysisForm()
+        {
+            HomeForm home = Station.Home<HomeForm>();
+            Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
+            Start(home);
+            Readings(home, 8);
+            Ui.Run(() => Ui.Call(home, "menubtnRunningProcess_Click"));
+            AnalysisForm analysis = Ui.Open<AnalysisForm>();
+            Assert.Equal(Ui.Get<int>(home, "TimeIndex"), analysis.ProcessTime);
+            Assert.NotEmpty(Ui.Get<ListView>(analysis, "DataView").Items);
+        }
+
+        [Fact]
+        public void H10_GraphAndProcessDataAreSaved()
+        {
+            HomeForm home = Station.Home<HomeForm>();
+            Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
+            Start(home);
+            Readings(home, 8);
+            Ui.Run(() => Ui.Call(home, "btnStopProcess_Click"));
+            string graph = Ui.TempFile(".jpg"), data = Ui.TempFile(".jvd");
+            Ui.Run(() => Ui.Call(home, "menubtnSaveGraph_Click"), Ui.File(graph));
+            Ui.Run(() => Ui.Call(home, "menubtnSaveProcessDataFile_Click"), Ui.File(data));
+            Assert.True(new FileInfo(graph).Length > 0);
+            using (BinaryReader r = new BinaryReader(File.OpenRead(data)))
+            {
+                Assert.Equal(Ui.Get<int>(home, "TimeIndex"), r.ReadInt32());
+            }
+        }
+
+        [Fact]
+        public void H12_LogoOpensTheBrowser()
+        {
+            HomeForm home = Station.Home<HomeForm>();
+            File.Delete(Station.BrowserLog);
+            Ui.Call(home, "picEvnetraLogo_Click");
+            Ui.Pump(500);
+            Assert.True(File.Exists(Station.BrowserLog) && File.ReadAllText(Station.BrowserLog).Length > 0);
+        }
     }
 }

@@ -65,13 +65,14 @@ namespace IxraTix.Tests
 
         /// <summary>Starts as StartForm does: settings, language, then the station's info and
         /// lookup table, and the home form of product 0 or 1 with them.</summary>
-        public static T Home<T>(int product = 0, string serial = null, byte tempType = 0) where T : Form, new()
+        public static T Home<T>(int product = 0, string serial = null, byte tempType = 0, Action stored = null) where T : Form, new()
         {
             StartForm start = new StartForm();
             Ui.Call(start, "GetSettings");
             Ui.Call(start, "GetLanguagePkg");
             start.Dispose();
             Use(product: product, serial: serial, speed: 20);
+            if (stored != null) stored();
             byte error = 0;
             byte[] table = new byte[50];
             ClassSpecial.USBGetLookupTable(ref error, ref table);
@@ -84,6 +85,34 @@ namespace IxraTix.Tests
             }
             Ui.Run(() => home.Show());
             return home;
+        }
+
+        /// <summary>Stores a profile on the station as the program exports one.</summary>
+        public static void Store(byte number, string name, short alarm = 0, byte type = 1)
+        {
+            byte[] data = new byte[23];
+            short[] temps = { 150, 180, 230, 30 };
+            for (int i = 0; i < 4; i++)
+            {
+                data[1 + 2 * i] = ClassSpecial.GetLowByte(temps[i]);
+                data[2 + 2 * i] = ClassSpecial.GetHighByte(temps[i]);
+            }
+            data[9] = alarm == 0 ? (byte)255 : ClassSpecial.GetLowByte(alarm);
+            data[10] = alarm == 0 ? (byte)255 : ClassSpecial.GetHighByte(alarm);
+            data[11] = type;
+            data[13] = number;
+            for (int i = 14; i < 23; i++) data[i] = 50;
+            byte error = 0;
+            ClassSpecial.USBDownloadProfile(ref error, data, name, "Preheat", "Soak", "Reflow");
+            if (error != 0) throw new InvalidOperationException("the station did not store the profile");
+        }
+
+        public static byte[] Table()
+        {
+            byte error = 0;
+            byte[] table = new byte[50];
+            ClassSpecial.USBGetLookupTable(ref error, ref table);
+            return table;
         }
     }
 }

@@ -63,6 +63,18 @@ namespace IxraTix.Tests
             Assert(answers.Count == 0, answers.Count + " answers were not used");
         }
 
+        /// <summary>As Run, and then lets the program's own timers run until done() or 20 s.</summary>
+        public static void RunUntil(Action action, Func<bool> done, params Func<Form, bool>[] queued)
+        {
+            Run(() =>
+            {
+                action();
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while (!done() && DateTime.Now < end) Pump(20);
+            }, queued);
+            Assert(done(), "the program did not finish in time");
+        }
+
         public static void Pump(int milliseconds)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
@@ -132,7 +144,8 @@ namespace IxraTix.Tests
             return form =>
             {
                 if (!(form is T)) return false;
-                act((T)form);
+                // Run from the form's message loop, so that the windows it opens are answered too.
+                form.BeginInvoke((Action)(() => act((T)form)));
                 return true;
             };
         }
