@@ -81,7 +81,7 @@ namespace IxraTix.Tests
             T home = new T();
             foreach (KeyValuePair<string, object> field in new Dictionary<string, object> { { "Options", options }, { "LanguagePack", start.LanguagePack }, { "ConnectionFlag", (byte)1 }, { "LookupTable", table }, { "SerialNumber", Environment.GetEnvironmentVariable("SIUSBXP_SERIAL") }, { "FWVersion", "2.05" }, { "EvnetraProductID", (byte)product } })
             {
-                Ui.Set(home, field.Key, field.Value);
+                if (field.Key != "LookupTable" || (product != 3 && product != 5)) Ui.Set(home, field.Key, field.Value);
             }
             Ui.Run(() => home.Show());
             return home;

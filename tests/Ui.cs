@@ -22,6 +22,7 @@ namespace IxraTix.Tests
 
         static readonly Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>();
         static readonly HashSet<Form> handled = new HashSet<Form>();
+        static Exception failure;
 
         public static object Call(object target, string method, params object[] args)
         {
@@ -60,6 +61,9 @@ namespace IxraTix.Tests
                 Pump(100);
                 timer.Stop();
             }
+            Exception failed = failure;
+            failure = null;
+            if (failed != null) throw new Xunit.Sdk.XunitException("an answer failed: " + failed);
             Assert(answers.Count == 0, answers.Count + " answers were not used");
         }
 
@@ -145,7 +149,11 @@ namespace IxraTix.Tests
             {
                 if (!(form is T)) return false;
                 // Run from the form's message loop, so that the windows it opens are answered too.
-                form.BeginInvoke((Action)(() => act((T)form)));
+                form.BeginInvoke((Action)(() =>
+                {
+                    try { act((T)form); }
+                    catch (Exception e) { failure = e; form.Close(); }
+                }));
                 return true;
             };
         }

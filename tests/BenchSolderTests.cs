@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxraTix.Tests
+{
+    public class BenchSolderTests : IDisposable
+    {
+        static string OptionsFile
+        {
+            get { return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "options"); }
+        }
+
+        public void Dispose()
+        {
+            Ui.CloseAll();
+            File.Delete(OptionsFile);
+            Environment.SetEnvironmentVariable("SIUSBXP_HANDPIECE", null);
+        }
+
+        static void Settings(Form home, int language, bool fahrenheit)
+        {
+            Ui.Run(() => Ui.Call(home, "btnSettings_Click"), Ui.Dialog<SettingForm>(settings =>
+            {
+                Ui.Get<ComboBox>(settings, "comboxLanguage").SelectedIndex = language;
+                Ui.Get<RadioButton>(settings, fahrenheit ? "cboxFahr" : "cboxCel").Checked = true;
+                Ui.Get<Button>(settings, "btnOk").PerformClick();
+            }));
+        }
+
+        [Fact]
+        public void B1_LiveTCHandPieceAndPreheater()
+        {
+            HomeFormBench bench = Station.Home<HomeFormBench>(product: 3);
+            Environment.SetEnvironmentVariable("SIUSBXP_HANDPIECE", "0");
+            Ui.Call(bench, "mmTimerLive_Tick");
+            Assert.EndsWith("25° C", Ui.Get<Label>(bench, "lblTCValue").Text);
+            Assert.Equal(Ui.Get<string>(bench, "strHandPiece2"), Ui.Get<Label>(bench, "lblHandPiece").Text);
+            Assert.Equal(Ui.Get<string>(bench, "strPreheater1"), Ui.Get<Label>(bench, "lblPreheater").Text);
+        }
+
+        [Fact]
+        public void B2_B3_MonitoringRunsAndTheGraphIsSaved()
+        {
+            HomeFormBench bench = Station.Home<HomeFormBench>(product: 3);
+            Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
+            Assert.Equal(1, Ui.Get<byte>(bench, "RunningFlag"));
+            for (int i = 0; i < 6; i++) { Ui.Call(bench, "mmTimerReading_Tick"); Ui.Pump(30); }
+            string graph = Ui.TempFile(".jpg");
+            Ui.Run(() => Ui.Call(bench, "btnSaveGraph_Click"), Ui.File(graph));
+            Assert.True(File.Exists(graph));
+            Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
+            Assert.Equal(0, Ui.Get<byte>(bench, "RunningFlag"));
+        }
+
+        [Fact]
+        public void B4_FahrenheitFromTheSettingsConvertsTheChartOnce()
+        {
+            HomeFormBench bench = Station.Home<HomeFormBench>(product: 3);
+            Settings(bench, 0, true);
+            Assert.Equal(1, bench.Options.OptTempType);
+            Ui.Call(bench, "DrawChart");
+            ChartDirector.XYChart chart = Ui.Get<ChartDirector.XYChart>(bench, "XYChartObj");
+            Assert.Equal((double)Ui.Get<short>(bench, "MaxTemp"), Ui.Get<double>(chart.yAxis(), "Upper"));
+            Assert.Equal(new byte[] { 1, 1, 0 }, File.ReadAllBytes(OptionsFile));
+        }
+
+        [Fact]
+        public void D1_D2_ConfigurationLoadsEditsAndSavesInCelsius()
+        {
+            HomeFormSolder solder = Station.Home<HomeFormSolder>(product: 5);
+            Ui.Run(() => Ui.Call(solder, "btnload_Click"));
+            Assert.Equal("350", Ui.Get<TextBox>(solder, "txtHigh1").Text);
+            Settings(solder, 0, true);
+            Assert.Equal(ClassSpecial.TempConvert(350, 1).ToString(), Ui.Get<TextBox>(solder, "txtHigh1").Text);
+            Ui.Call(solder, "btnEdit_Click");
+            Ui.Get<TextBox>(solder, "txtHigh1").Text = "752";
+            Ui.Run(() => Ui.Call(solder, "btnSave_Click"));
+            Assert.Equal(Ui.Get<string>(solder, "StrMsgDownloadComplete"), Ui.Messages.Last());
+            byte error = 0;
+            byte[] reading = new byte[34];
+            ClassSpecial.USBTCReading(ref error, ref reading);
+            Assert.Equal(400, reading[1] + reading[2] * 256);
+        }
+
+        [Fact]
+        public void D3_TextsFollowTheLanguageChosenInTheSettings()
+        {
+            HomeFormSolder solder = Station.Home<HomeFormSolder>(product: 5);
+            Assert.Equal("Edit", Ui.Get<Button>(solder, "btnEdit").Text);
+            Settings(solder, 2, false);
+            Assert.Equal("Изменить", Ui.Get<Button>(solder, "btnEdit").Text);
+            Assert.Equal(2, solder.Options.LanguageFlag);
+        }
+    }
+}
