@@ -296,7 +296,7 @@ static void data(const unsigned char *p)
     case 5: memcpy(run, p, 22); break;
     case 16:
         stopped_by_station = 0; safety_tripped = 0; stage = 0; hold = 0; period_running = 1;
-        if (p[1] == 0) { state = MANUAL; manual_alarm = le16(p + 2); }
+        if (p[1] == 0) { state = MANUAL; manual_alarm = le16(p + 2) ? le16(p + 2) : 0xFFFF; }
         else state = PROFILE;
         break;
     }

@@ -1,0 +1,158 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxraTix.Tests
+{
+    public class HomeForm7550Tests : IDisposable
+    {
+        public void Dispose()
+        {
+            Ui.CloseAll();
+            File.Delete(StartTests.SettingsFile);
+        }
+
+        //The form as it loads without a key file, then taken online behind the licence check
+        static HomeForm7550 Online(byte tempType = 0, Action stored = null)
+        {
+            HomeForm7550 home = Station.Home<HomeForm7550>(product: 1, tempType: tempType, stored: stored);
+            home.ConnectionFlag = 1;
+            Ui.Run(() => Ui.Call(home, "ControlsOnlineProperties"));
+            return home;
+        }
+
+        static string Jvy(short pre, short soak, short peak, short alarm, byte tempType)
+        {
+            string path = Ui.TempFile(".jvy");
+            using (BinaryWriter w = new BinaryWriter(File.Create(path)))
+            {
+                w.Write("Board"); w.Write(pre); w.Write(soak); w.Write(peak); w.Write((short)30); w.Write(alarm); w.Write((byte)0); w.Write(tempType);
+                w.Write("Preheat"); w.Write("Soak"); w.Write("Reflow");
+                for (int i = 0; i < 6; i++) w.Write((byte)60);
+            }
+            return path;
+        }
+
+        static void Start(HomeForm7550 home)
+        {
+            Ui.Run(() => Ui.Call(home, "btnStartProcess_Click"), Ui.Dialog<ProcessSettingForm>(f => Ui.Get<Button>(f, "btnOk").PerformClick()));
+        }
+
+        static void Readings(Form home, int count)
+        {
+            for (int i = 0; i < count; i++) { Ui.Call(home, "mmTimerReading_Tick"); Ui.Pump(20); }
+        }
+
+        static void MassProduction(HomeForm7550 home, string peakTemp)
+        {
+            Ui.Run(() => Ui.Call(home, "btnMassProd_Click"));
+            Ui.Get<TextBox>(home, "txtMassPeakTemp").Text = peakTemp;
+            Ui.Get<TextBox>(home, "txtMassPeak").Text = "20";
+            Ui.Get<TextBox>(home, "txtEditUHValue").Text = "80";
+            Ui.Get<TextBox>(home, "txtEditLHValue").Text = "80";
+            Start(home);
+        }
+
+        [Fact]
+        public void R0_WithoutAKeyFileTheFormIsOfflineAndTheBrowserOpens()
+        {
+            File.Delete(Station.BrowserLog);
+            HomeForm7550 home = Station.Home<HomeForm7550>(product: 1);
+            Ui.Pump(300);
+            Assert.Equal(0, home.ConnectionFlag);
+            Assert.True(Ui.Get<Panel>(home, "panLicense").Visible);
+            Assert.Contains("www.", File.ReadAllText(Station.BrowserLog));
+        }
+
+        [Fact]
+        public void R1_LiveReadingAndMachineMode()
+        {
+            HomeForm7550 home = Online();
+            Ui.Call(home, "mmTimerLive_Tick");
+            Assert.StartsWith("25", Ui.Get<Label>(home, "lblTCReadingValue").Text);
+            Assert.EndsWith(Ui.Get<string>(home, "strNormal"), Ui.Get<Button>(home, "btnMachineMode").Text);
+        }
+
+        [Fact]
+        public void R3_FahrenheitProfileAlarmIsComparedWithTheSafetyTemperatureInCelsius()
+        {
+            HomeForm7550 home = Online(tempType: 1);
+            Ui.Call(home, "mmTimerLive_Tick");
+            Ui.Run(() => Ui.Call(home, "btnRunProfile_Click"), Ui.File(Jvy(302, 356, 464, 500, 1)));
+            Start(home);
+            Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
+            Assert.Equal(260, Ui.Get<short>(home, "ProcessAlarmTempCel"));
+        }
+
+        [Fact]
+        public void R4_MassProductionKeepsItsSettingsAndSurvivesItsLength()
+        {
+            HomeForm7550 home = Online();
+            MassProduction(home, "230");
+            Assert.Equal(6, Ui.Get<byte>(home, "ProcessType"));
+            Assert.Equal(230, home.Options.OptMassPeakTemp);
+            Readings(home, 4);
+            Ui.Run(() => Ui.Call(home, "btnStopProcess_Click"));
+            // A manual run afterwards leaves the saved mass-production values alone.
+            Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
+            Start(home);
+            Assert.Equal(230, home.Options.OptMassPeakTemp);
+            Assert.Equal(20, home.Options.OptMassPeak);
+        }
+
+        [Fact]
+        public void R4_R9_R10_AMassRunPastItsProcessTimeIsSavedAndAnalysed()
+        {
+            HomeForm7550 home = Online();
+            MassProduction(home, "230");
+            Readings(home, 3);
+            int length = Ui.Get<short[]>(home, "TC1ReadingCel").Length;
+            Ui.Set(home, "TimeIndex", length + 40);
+            Ui.Set(home, "ChangeTempTypeFlag", (byte)1);
+            double[] draw = Ui.Get<double[]>(home, "TC1ReadingDraw");
+            for (int i = 0; i < draw.Length; i++) draw[i] = 100;
+            Ui.Set(home, "DrawArrayIndex", draw.Length + 5);
+            Readings(home, 1);
+            string data = Ui.TempFile(".jvd");
+            Ui.Run(() => Ui.Call(home, "menubtnSaveProcessDataFile_Click"), Ui.File(data));
+            using (BinaryReader r = new BinaryReader(File.OpenRead(data))) Assert.Equal(length, r.ReadInt32());
+            string graph = Ui.TempFile(".jpg");
+            Ui.Run(() => Ui.Call(home, "menubtnSaveGraph_Click"), Ui.File(graph));
+            Assert.True(File.Exists(graph));
+            Ui.Run(() => Ui.Call(home, "menubtnRunningProcess_Click"));
+            Assert.Equal(length, Ui.Open<AnalysisForm7550>().ProcessTime);
+        }
+
+        [Fact]
+        public void R4_FahrenheitMassPeakMarkIsDrawnWhereItWasTyped()
+        {
+            HomeForm7550 home = Online(tempType: 1);
+            MassProduction(home, "446");
+            Ui.Call(home, "DrawChart");
+            ChartDirector.XYChart chart = Ui.Get<ChartDirector.XYChart>(home, "XYChartObj");
+            var marks = Ui.Get<System.Collections.Generic.List<ChartDirector.Mark>>(chart.yAxis(), "Marks");
+            Assert.Contains(marks, m => Ui.Get<double>(m, "Value") == 446);
+        }
+
+        [Fact]
+        public void R5_FanRunsWhileIdle()
+        {
+            HomeForm7550 home = Online();
+            Ui.Run(() => Ui.Call(home, "menubtnFan_Click"));
+            Ui.Call(home, "mmTimerLive_Tick");
+            Assert.Equal(1, Ui.Get<byte>(home, "FanFlag"));
+        }
+
+        [Fact]
+        public void R11_MinutesSurviveARestart()
+        {
+            HomeForm7550 home = Online();
+            Ui.Get<ComboBox>(home, "comboxTimeScale").SelectedIndex = 1;
+            Ui.CloseAll();
+            HomeForm7550 again = Online();
+            Assert.Equal(1, Ui.Get<byte>(again, "TimeScaleFlag"));
+        }
+    }
+}
