@@ -114,5 +114,24 @@ namespace IxraTix.Tests
             ClassSpecial.USBGetLookupTable(ref error, ref table);
             return table;
         }
+
+        /// <summary>A profile editor as the home forms open it: offline, or on a station that
+        /// holds the stored profiles.</summary>
+        public static T Editor<T>(bool connected, Action stored = null) where T : Form, new()
+        {
+            ClassSpecial.LanguagePkg language = Language();
+            StartForm start = new StartForm();
+            Ui.Call(start, "GetSettings");
+            start.Dispose();
+            Use();
+            if (stored != null) stored();
+            T editor = new T();
+            Ui.Set(editor, "LanguagePack", language);
+            Ui.Set(editor, "Options", start.Options);
+            Ui.Set(editor, "ConnectionFlag", (byte)(connected ? 1 : 0));
+            Ui.Set(editor, "LookupTable", Table());
+            Ui.Run(() => editor.Show());
+            return editor;
+        }
     }
 }
