@@ -154,5 +154,42 @@ namespace IxraTix.Tests
             HomeForm7550 again = Online();
             Assert.Equal(1, Ui.Get<byte>(again, "TimeScaleFlag"));
         }
+
+        [Fact]
+        public void R6_ProfileImportedFromTheStationOpensInProfileEditorForm7550()
+        {
+            HomeForm7550 home = Online(stored: () => Station.Store(6, "Six", alarm: 255));
+            Ui.Run(() => Ui.Call(home, "menubtnImportProfile_Click"));
+            Ui.Get<ComboBox>(home, "comboxImportProfileNum").SelectedItem = 6;
+            ProfileEditorForm7550 editor = null;
+            Ui.RunUntil(() => Ui.Call(home, "btnImportProfileNumberOk_Click"), () => editor != null,
+                Ui.Dialog<ProfileEditorForm7550>(f => { editor = f; f.Close(); }));
+            Assert.Equal("Six", editor.EditProfName.Trim());
+            Assert.Equal(255, editor.EditProfAlarmTemp);
+        }
+
+        [Fact]
+        public void R7_ManagerListsEditsSavesAndDeletes()
+        {
+            HomeForm7550 home = Online(stored: () => { Station.Store(1, "One"); Station.Store(2, "Two"); });
+            string jvy = Ui.TempFile(".jvy");
+            ProfileManagerForm7550 manager = null;
+            Ui.RunUntil(() => Ui.Call(home, "menubtnProfileManager_Click"), () => manager != null, Ui.Dialog<ProfileManagerForm7550>(f =>
+            {
+                Assert.Equal(2, Ui.Get<ListView>(f, "ProfileView").Items.Count);
+                Assert.False(Ui.Get<Label>(f, "lblSH1").Visible);
+                Ui.Run(() => Ui.Call(f, "btnEdit_Click"), Ui.Dialog<EditParametersForm7550>(edit =>
+                {
+                    Ui.Get<TextBox>(edit, "txtEditProfileName").Text = "One edited";
+                    Ui.Call(edit, "btnOk_Click");
+                }), Ui.Message(DialogResult.Yes));
+                Ui.Run(() => Ui.Call(f, "btnSave_Click"), Ui.File(jvy));
+                Ui.Run(() => Ui.Call(f, "btnDeleteAll_Click"), Ui.Message(DialogResult.Yes));
+                manager = f;
+                Ui.Call(f, "btnExit_Click");
+            }));
+            using (BinaryReader r = new BinaryReader(File.OpenRead(jvy))) Assert.Equal("One edited", r.ReadString().Trim());
+            Assert.All(Station.Table(), slot => Assert.Equal(0, slot));
+        }
     }
 }
