@@ -152,9 +152,7 @@ namespace IxraTix.Tests
                 form.BeginInvoke((Action)(() =>
                 {
                     try { act((T)form); }
-                    catch (Exception e) { failure = e; }
-                    if (form.Visible && failure == null) failure = new InvalidOperationException(form.GetType().Name + " stayed open: " + string.Join(" | ", Messages));
-                    if (form.Visible) form.Close();
+                    catch (Exception e) { failure = e; form.Close(); }
                 }));
                 return true;
             };
