@@ -70,6 +70,7 @@ namespace IxraTix.Tests
         /// <summary>As Run, and then lets the program's own timers run until done() or 20 s.</summary>
         public static void RunUntil(Action action, Func<bool> done, params Func<Form, bool>[] queued)
         {
+            Messages.Clear();
             Run(() =>
             {
                 action();
@@ -170,6 +171,7 @@ namespace IxraTix.Tests
                 form.Dispose();
             }
             handled.Clear();
+            Messages.Clear();
         }
 
         public static string TempFile(string extension)

@@ -1,0 +1,98 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxraTix.Tests
+{
+    /// <summary>The data table of AnalysisForm: step, time range, reading at a time and time to a
+    /// temperature, on a recording that rises one degree a sample from 25 C.</summary>
+    public class AnalysisTests : IDisposable
+    {
+        public void Dispose()
+        {
+            Ui.CloseAll();
+        }
+
+        static AnalysisForm Analysis(int samples = 400)
+        {
+            OfflineModeForm offline = OfflineTests.Offline();
+            Ui.Run(() => Ui.Call(offline, "btnProcessAnalysis_Click"), Ui.File(Files.FiveTCRecording(Files.Ramp(samples), threeThermo: 0)));
+            return Ui.Open<AnalysisForm>();
+        }
+
+        static ListView Table(AnalysisForm form)
+        {
+            return Ui.Get<ListView>(form, "DataView");
+        }
+
+        [Fact]
+        public void StepOfTwoSecondsListsEveryEighthSample()
+        {
+            AnalysisForm form = Analysis();
+            Assert.Equal(100, Table(form).Items.Count);
+            Ui.Get<TextBox>(form, "txtDataStep").Text = "2";
+            Ui.Call(form, "btnDataStepOk_Click");
+            Assert.Equal(50, Table(form).Items.Count);
+            Assert.Equal("2", Table(form).Items[1].Text);
+            Assert.Equal("33", Table(form).Items[1].SubItems[1].Text);
+        }
+
+        [Fact]
+        public void TimeRangeLimitsTheTableAndABackwardRangeIsRefused()
+        {
+            AnalysisForm form = Analysis();
+            Ui.Get<CheckBox>(form, "cboxDataRangeOfTime").Checked = true;
+            Ui.Get<TextBox>(form, "txtDataStartTime").Text = "10";
+            Ui.Get<TextBox>(form, "txtDataEndTime").Text = "20";
+            Ui.Call(form, "btnDataRangeOfTimeOk_Click");
+            Assert.Equal(10, Table(form).Items.Count);
+            Assert.Equal("10", Table(form).Items[0].Text);
+            Ui.Get<TextBox>(form, "txtDataStartTime").Text = "30";
+            Ui.Run(() => Ui.Call(form, "btnDataRangeOfTimeOk_Click"));
+            Assert.Equal(form.LanguagePack.MsgPkg[23], Ui.Messages.Last());
+            Assert.Equal(10, Table(form).Items.Count);
+            Ui.Get<CheckBox>(form, "cboxDataRangeOfTime").Checked = false;
+            Assert.Equal(100, Table(form).Items.Count);
+        }
+
+        [Fact]
+        public void ReadingAtATimeInSecondsAndInMinutes()
+        {
+            AnalysisForm form = Analysis(1000);
+            Ui.Get<TextBox>(form, "txtCertainTime").Text = "10";
+            Ui.Call(form, "btnDataGetReading_Click");
+            Assert.Equal("65", Ui.Get<Label>(form, "lblDataTC1ReadingValue").Text);
+            Assert.Equal("45", Ui.Get<Label>(form, "lblDataTC5ReadingValue").Text);
+            Ui.Get<ComboBox>(form, "comboxDataReadingAtTimeScale").SelectedIndex = 1;
+            Ui.Get<TextBox>(form, "txtCertainTime").Text = "1";
+            Ui.Call(form, "btnDataGetReading_Click");
+            Assert.Equal("265", Ui.Get<Label>(form, "lblDataTC1ReadingValue").Text);
+        }
+
+        [Fact]
+        public void TimeToATemperatureForEachTCAndNeverReached()
+        {
+            AnalysisForm form = Analysis();
+            Ui.Get<TextBox>(form, "txtCertainTemp").Text = "125";
+            Ui.Call(form, "btnDataGetTime_Click");
+            Assert.Equal("25", Ui.Get<Label>(form, "lblDataTC1TimeValue").Text);
+            Assert.Equal("26.25", Ui.Get<Label>(form, "lblDataTC2TimeValue").Text);
+            Ui.Get<TextBox>(form, "txtCertainTemp").Text = "900";
+            Ui.Call(form, "btnDataGetTime_Click");
+            Assert.Equal("-", Ui.Get<Label>(form, "lblDataTC1TimeValue").Text);
+        }
+
+        [Fact]
+        public void ChartSwitchesATCOffAndTheTimeScaleToMinutes()
+        {
+            AnalysisForm form = Analysis();
+            ChartDirector.WinChartViewer chart = Ui.Get<ChartDirector.WinChartViewer>(form, "ChartViewer");
+            Ui.Call(form, "btnGraphTC2Darw_Click");
+            Assert.Equal(0, Ui.Get<byte>(form, "TC2Draw"));
+            Ui.Call(form, "btnGraphTimeScale_Click");
+            Assert.Equal(1, Ui.Get<int>(form, "Xscale"));
+            Assert.EndsWith(Ui.Get<ComboBox>(form, "comboxGraphStartTimeScale").Items[1].ToString(), Ui.Get<Button>(form, "btnGraphTimeScale").Text);
+        }
+    }
+}
