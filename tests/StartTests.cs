@@ -59,5 +59,37 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(form, "btnConnect_Click"), f => { if (f.GetType() != home) return false; opened = f; f.Close(); return true; });
             Assert.NotNull(opened);
         }
+
+        [Fact]
+        public void S3_PasswordIsCheckedBeforeTheHomeFormOpens()
+        {
+            Station.Use(password: "secret");
+            StartForm form = Start();
+            HomeForm home = null;
+            string[] shown = null;
+            Ui.Run(() => Ui.Call(form, "btnConnect_Click"), Ui.Dialog<PasswordForm>(password =>
+            {
+                MaskedTextBox text = Ui.Get<MaskedTextBox>(password, "txtPassword");
+                text.Text = "";
+                Ui.Run(() => Ui.Call(password, "btnOk_Click"));
+                text.Text = "wrong";
+                Ui.Run(() => Ui.Call(password, "btnOk_Click"));
+                shown = Ui.Messages.ToArray();
+                text.Text = "secret";
+                Ui.Call(password, "btnOk_Click");
+            }), f => { if (!(f is HomeForm)) return false; home = (HomeForm)f; f.Dispose(); return true; });
+            Assert.Equal(new[] { form.LanguagePack.MsgPkg[57], form.LanguagePack.MsgPkg[56] }, shown.Skip(shown.Length - 2));
+            Assert.NotNull(home);
+        }
+
+        [Fact]
+        public void S3_CancelledPasswordClosesTheStation()
+        {
+            Station.Use(password: "secret");
+            StartForm form = Start();
+            Ui.Run(() => Ui.Call(form, "btnConnect_Click"), Ui.Dialog<PasswordForm>(password => Ui.Call(password, "btnCancel_Click")));
+            // The station was closed: closing it again fails.
+            Assert.NotEqual(0, SLUSBXpressDLL.SI_Close(SLUSBXpressDLL.hUSBDevice));
+        }
     }
 }

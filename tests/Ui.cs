@@ -51,6 +51,7 @@ namespace IxraTix.Tests
         /// A message box not answered gets its first button, any other dialog is cancelled.</summary>
         public static void Run(Action action, params Func<Form, bool>[] queued)
         {
+            List<Func<Form, bool>> outer = answers.ToList();
             answers.Clear();
             foreach (Func<Form, bool> answer in queued) answers.Enqueue(answer);
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 })
@@ -64,7 +65,10 @@ namespace IxraTix.Tests
             Exception failed = failure;
             failure = null;
             if (failed != null) throw new Xunit.Sdk.XunitException("an answer failed: " + failed);
-            Assert(answers.Count == 0, answers.Count + " answers were not used");
+            int unused = answers.Count;
+            answers.Clear();
+            foreach (Func<Form, bool> answer in outer) answers.Enqueue(answer);
+            Assert(unused == 0, unused + " answers were not used");
         }
 
         /// <summary>As Run, and then lets the program's own timers run until done() or 20 s.</summary>
