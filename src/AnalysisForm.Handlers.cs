@@ -108,20 +108,9 @@ namespace IxraTix
         {
         }
 
-        //The selected tab in bold on a white-to-firebrick gradient, the others bold italic on gainsboro
         private void tabControl1_DrawItem(object sender, DrawItemEventArgs e)
         {
-            bool selected = e.Index == tabControl1.SelectedIndex;
-            using (Font TabFont = new Font(e.Font, selected ? FontStyle.Bold : FontStyle.Bold | FontStyle.Italic))
-            using (Brush BackBrush = selected ? (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, Color.White, Color.Firebrick, System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal) : new SolidBrush(Color.Gainsboro))
-            using (Brush ForeBrush = new SolidBrush(selected ? Color.Navy : e.ForeColor))
-            using (StringFormat sf = new StringFormat())
-            {
-                sf.Alignment = StringAlignment.Center;
-                e.Graphics.FillRectangle(BackBrush, e.Bounds);
-                Rectangle r = new Rectangle(e.Bounds.X, e.Bounds.Y + 3, e.Bounds.Width, e.Bounds.Height - 3);
-                e.Graphics.DrawString(tabControl1.TabPages[e.Index].Text, TabFont, ForeBrush, r, sf);
-            }
+            ClassSpecial.DrawTab(tabControl1, e);
         }
 
         private void btnDataStepOk_Click(object sender, EventArgs e)

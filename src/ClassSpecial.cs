@@ -282,6 +282,23 @@ namespace IxraTix
             return colorValue;
         }
 
+        //Paints a tab header: the selected tab in bold on a white-to-firebrick gradient, the
+        //others bold italic on gainsboro
+        public static void DrawTab(System.Windows.Forms.TabControl tabs, System.Windows.Forms.DrawItemEventArgs e)
+        {
+            bool selected = e.Index == tabs.SelectedIndex;
+            using (Font TabFont = new Font(e.Font, selected ? FontStyle.Bold : FontStyle.Bold | FontStyle.Italic))
+            using (Brush BackBrush = selected ? (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, Color.White, Color.Firebrick, System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal) : new SolidBrush(Color.Gainsboro))
+            using (Brush ForeBrush = new SolidBrush(selected ? Color.Navy : e.ForeColor))
+            using (StringFormat sf = new StringFormat())
+            {
+                sf.Alignment = StringAlignment.Center;
+                e.Graphics.FillRectangle(BackBrush, e.Bounds);
+                Rectangle r = new Rectangle(e.Bounds.X, e.Bounds.Y + 3, e.Bounds.Width, e.Bounds.Height - 3);
+                e.Graphics.DrawString(tabs.TabPages[e.Index].Text, TabFont, ForeBrush, r, sf);
+            }
+        }
+
         public static Color IntToColor(int ActColor)
         {
             // "X6" pads to six hex digits, so 16744448 becomes "#FF8000" and 255 becomes

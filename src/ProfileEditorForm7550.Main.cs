@@ -243,20 +243,9 @@ namespace IxraTix
             SetLanguagePkg();
         }
 
-        //The selected tab in bold on a white-to-firebrick gradient, the others bold italic on gainsboro
         private void tabControl1_DrawItem(object sender, DrawItemEventArgs e)
         {
-            bool selected = e.Index == tabControlProfileEditor.SelectedIndex;
-            using (Font TabFont = new Font(e.Font, selected ? FontStyle.Bold : FontStyle.Bold | FontStyle.Italic))
-            using (Brush BackBrush = selected ? (Brush)new System.Drawing.Drawing2D.LinearGradientBrush(e.Bounds, Color.White, Color.Firebrick, System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal) : new SolidBrush(Color.Gainsboro))
-            using (Brush ForeBrush = new SolidBrush(selected ? Color.Navy : e.ForeColor))
-            using (StringFormat sf = new StringFormat())
-            {
-                sf.Alignment = StringAlignment.Center;
-                e.Graphics.FillRectangle(BackBrush, e.Bounds);
-                Rectangle r = new Rectangle(e.Bounds.X, e.Bounds.Y + 3, e.Bounds.Width, e.Bounds.Height - 3);
-                e.Graphics.DrawString(tabControlProfileEditor.TabPages[e.Index].Text, TabFont, ForeBrush, r, sf);
-            }
+            ClassSpecial.DrawTab(tabControlProfileEditor, e);
         }
 
         private Multimedia.Timer NewTimer(int Period, EventHandler Tick)

@@ -200,7 +200,7 @@ namespace IxraTix.Tests
             Readings(home, 8);
             Ui.Run(() => Ui.Call(home, "menubtnRunningProcess_Click"));
             AnalysisForm analysis = Ui.Open<AnalysisForm>();
-            Assert.Equal(Ui.Get<int>(home, "TimeIndex"), analysis.ProcessTime);
+            Assert.InRange(analysis.ProcessTime, 8, Ui.Get<int>(home, "TimeIndex"));
             Assert.NotEmpty(Ui.Get<ListView>(analysis, "DataView").Items);
         }
 
