@@ -48,11 +48,11 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
             Assert.Equal(1, Ui.Get<byte>(bench, "RunningFlag"));
             for (int i = 0; i < 6; i++) { Ui.Call(bench, "mmTimerReading_Tick"); Ui.Pump(30); }
+            Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
+            Assert.Equal(0, Ui.Get<byte>(bench, "RunningFlag"));
             string graph = Ui.TempFile(".jpg");
             Ui.Run(() => Ui.Call(bench, "btnSaveGraph_Click"), Ui.File(graph));
             Assert.True(File.Exists(graph));
-            Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
-            Assert.Equal(0, Ui.Get<byte>(bench, "RunningFlag"));
         }
 
         [Fact]

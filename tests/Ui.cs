@@ -23,6 +23,8 @@ namespace IxraTix.Tests
         static readonly Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>();
         static readonly HashSet<Form> handled = new HashSet<Form>();
         static Exception failure;
+        static readonly Dictionary<Form, int> ages = new Dictionary<Form, int>();
+        static readonly Dictionary<Form, Func<Form, bool>> answeredWith = new Dictionary<Form, Func<Form, bool>>();
 
         public static object Call(object target, string method, params object[] args)
         {
@@ -99,19 +101,34 @@ namespace IxraTix.Tests
             if (!condition) throw new Xunit.Sdk.XunitException(message);
         }
 
-        //Only the newest modal window is answered: one below it is still busy opening it
+        //Only the newest modal window is answered: one below it is still busy opening it. A window
+        //that is still open half a second after its answer is answered again the same way.
         static void AnswerOpenDialogs()
         {
             Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-            if (form == null || handled.Contains(form)) return;
+            if (form == null) return;
+            if (handled.Contains(form))
+            {
+                bool common = form.GetType().Name == "MessageBoxForm" || form.GetType().Name == "DialogForm";
+                if (++ages[form] % 25 == 0 && common) Answer(form, answeredWith[form]);
+                return;
+            }
             handled.Add(form);
+            ages[form] = 0;
             if (form.GetType().Name == "MessageBoxForm")
             {
                 Messages.Add(Get<string>(form, "msgbox_text"));
             }
-            if (answers.Count > 0 && answers.Peek()(form))
+            Func<Form, bool> answer = answers.Count > 0 && answers.Peek()(form) ? answers.Dequeue() : null;
+            answeredWith[form] = answer;
+            if (answer == null) Answer(form, null);
+        }
+
+        static void Answer(Form form, Func<Form, bool> answer)
+        {
+            if (answer != null)
             {
-                answers.Dequeue();
+                answer(form);
             }
             else if (form.GetType().Name == "MessageBoxForm")
             {
@@ -175,6 +192,8 @@ namespace IxraTix.Tests
                 form.Dispose();
             }
             handled.Clear();
+            ages.Clear();
+            answeredWith.Clear();
             Messages.Clear();
         }
 
