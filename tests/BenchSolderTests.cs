@@ -47,7 +47,7 @@ namespace IxraTix.Tests
             HomeFormBench bench = Station.Home<HomeFormBench>(product: 3);
             Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
             Assert.Equal(1, Ui.Get<byte>(bench, "RunningFlag"));
-            for (int i = 0; i < 6; i++) { Ui.Call(bench, "mmTimerReading_Tick"); Ui.Pump(30); }
+            Ui.Readings(bench, 6);
             Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
             Assert.Equal(0, Ui.Get<byte>(bench, "RunningFlag"));
             string graph = Ui.TempFile(".jpg");

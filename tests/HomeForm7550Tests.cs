@@ -40,11 +40,6 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(home, "btnStartProcess_Click"), Ui.Dialog<ProcessSettingForm>(f => Ui.Get<Button>(f, "btnOk").PerformClick()));
         }
 
-        static void Readings(Form home, int count)
-        {
-            for (int i = 0; i < count; i++) { Ui.Call(home, "mmTimerReading_Tick"); Ui.Pump(20); }
-        }
-
         static void MassProduction(HomeForm7550 home, string peakTemp)
         {
             Ui.Run(() => Ui.Call(home, "btnMassProd_Click"));
@@ -93,7 +88,7 @@ namespace IxraTix.Tests
             MassProduction(home, "230");
             Assert.Equal(6, Ui.Get<byte>(home, "ProcessType"));
             Assert.Equal(230, home.Options.OptMassPeakTemp);
-            Readings(home, 4);
+            Ui.Readings(home, 4);
             Ui.Run(() => Ui.Call(home, "btnStopProcess_Click"));
             // A manual run afterwards leaves the saved mass-production values alone.
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
@@ -107,14 +102,14 @@ namespace IxraTix.Tests
         {
             HomeForm7550 home = Online();
             MassProduction(home, "230");
-            Readings(home, 3);
+            Ui.Readings(home, 3);
             int length = Ui.Get<short[]>(home, "TC1ReadingCel").Length;
             Ui.Set(home, "TimeIndex", length + 40);
             Ui.Set(home, "ChangeTempTypeFlag", (byte)1);
             double[] draw = Ui.Get<double[]>(home, "TC1ReadingDraw");
             for (int i = 0; i < draw.Length; i++) draw[i] = 100;
             Ui.Set(home, "DrawArrayIndex", draw.Length + 5);
-            Readings(home, 1);
+            Ui.Readings(home, 1);
             // The readings pause while the files are saved, so the dialogs see a still form.
             Ui.Get<Multimedia.Timer>(home, "mmTimerReading").Stop();
             string data = Ui.TempFile(".jvd");

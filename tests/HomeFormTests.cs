@@ -30,15 +30,6 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(home, "btnStartProcess_Click"), Ui.Dialog<ProcessSettingForm>(f => Ui.Get<Button>(f, "btnOk").PerformClick()));
         }
 
-        static void Readings(Form home, int count)
-        {
-            for (int i = 0; i < count; i++)
-            {
-                Ui.Call(home, "mmTimerReading_Tick");
-                Ui.Pump(30);
-            }
-        }
-
         [Fact]
         public void H1_LiveReadingsWhileIdle()
         {
@@ -71,7 +62,7 @@ namespace IxraTix.Tests
             Ui.Call(home, "txtEditLHValue_Leave");
             Ui.Run(() => Ui.Call(home, "btnApplyHeaterChanges_Click"));
             Ui.Run(() => Ui.Call(home, "btnHeatersState_Click"));
-            Readings(home, 12);
+            Ui.Readings(home, 12);
             Assert.True(Ui.Get<int>(home, "TimeIndex") >= 12);
             short[] tc1 = Ui.Get<short[]>(home, "TC1ReadingCel");
             Assert.True(tc1[11] > tc1[0], "the heaters warm TC1");
@@ -87,7 +78,7 @@ namespace IxraTix.Tests
             Assert.Equal("LF long peak", Ui.Get<string>(home, "RunProfName"));
             Start(home);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
-            Readings(home, 4);
+            Ui.Readings(home, 4);
             Assert.NotNull(Ui.Get<ChartDirector.WinChartViewer>(home, "ChartViewerProcess").Image);
         }
 
@@ -197,7 +188,7 @@ namespace IxraTix.Tests
             HomeForm home = Station.Home<HomeForm>();
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
             Start(home);
-            Readings(home, 8);
+            Ui.Readings(home, 8);
             Ui.Run(() => Ui.Call(home, "menubtnRunningProcess_Click"));
             AnalysisForm analysis = Ui.Open<AnalysisForm>();
             Assert.InRange(analysis.ProcessTime, 8, Ui.Get<int>(home, "TimeIndex"));
@@ -210,7 +201,7 @@ namespace IxraTix.Tests
             HomeForm home = Station.Home<HomeForm>();
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
             Start(home);
-            Readings(home, 8);
+            Ui.Readings(home, 8);
             Ui.Run(() => Ui.Call(home, "btnStopProcess_Click"));
             string graph = Ui.TempFile(".jpg"), data = Ui.TempFile(".jvd");
             Ui.Run(() => Ui.Call(home, "menubtnSaveGraph_Click"), Ui.File(graph));

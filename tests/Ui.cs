@@ -86,6 +86,16 @@ namespace IxraTix.Tests
             Assert(done(), "the program did not finish in time");
         }
 
+        /// <summary>Takes count readings as the form's reading timer does, letting the form run between them.</summary>
+        public static void Readings(Form home, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                Call(home, "mmTimerReading_Tick");
+                Pump(30);
+            }
+        }
+
         public static void Pump(int milliseconds)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
