@@ -94,5 +94,20 @@ namespace IxraTix.Tests
             Assert.Equal(1, Ui.Get<int>(form, "Xscale"));
             Assert.EndsWith(Ui.Get<ComboBox>(form, "comboxGraphStartTimeScale").Items[1].ToString(), Ui.Get<Button>(form, "btnGraphTimeScale").Text);
         }
+
+        [Fact]
+        public void CursorReadsTheCurveUnderTheMouseAndTheGraphIsSaved()
+        {
+            AnalysisForm form = Analysis();
+            ChartDirector.WinChartViewer chart = Ui.Get<ChartDirector.WinChartViewer>(form, "ChartViewer");
+            Ui.Call(Ui.Get<CheckBox>(form, "cboxGraphEnableCursor"), "OnClick", EventArgs.Empty);
+            Ui.Pump(400);
+            Ui.Call(chart, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 50 + 675 / 2, 200, 0));
+            Assert.InRange(int.Parse(Ui.Get<Label>(form, "lblGraphTC1TempValue").Text.Split(' ')[0]), 220, 228);
+            Ui.Call(Ui.Get<CheckBox>(form, "cboxGraphEnableCursor"), "OnClick", EventArgs.Empty);
+            string graph = Ui.TempFile(".jpg");
+            Ui.Run(() => Ui.Call(form, "btnGraphSaveGraph_Click"), Ui.File(graph));
+            Assert.True(new System.IO.FileInfo(graph).Length > 0);
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void B4_FahrenheitFromTheSettingsConvertsTheChartOnce()
+        public void B4_FahrenheitFromTheSettingsConvertsTheChartOnceAndExitStopsTheRun()
         {
             HomeFormBench bench = Station.Home<HomeFormBench>(product: 3);
             Settings(bench, 0, true);
@@ -65,6 +65,13 @@ namespace IxraTix.Tests
             ChartDirector.XYChart chart = Ui.Get<ChartDirector.XYChart>(bench, "XYChartObj");
             Assert.Equal((double)Ui.Get<short>(bench, "MaxTemp"), Ui.Get<double>(chart.yAxis(), "Upper"));
             Assert.Equal(new byte[] { 1, 1, 0 }, File.ReadAllBytes(OptionsFile));
+            Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
+            Ui.Run(() => Ui.Call(bench, "btnExit_Click"), Ui.Message(DialogResult.Yes));
+            Assert.True(bench.IsDisposed);
+            byte error = 0;
+            byte[] reading = new byte[34];
+            ClassSpecial.USBTCReading(ref error, ref reading);
+            Assert.Equal(0, reading[5]);
         }
 
         [Fact]
@@ -86,13 +93,15 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void D3_TextsFollowTheLanguageChosenInTheSettings()
+        public void D3_TextsFollowTheLanguageChosenInTheSettingsAndExitCloses()
         {
             HomeFormSolder solder = Station.Home<HomeFormSolder>(product: 5);
             Assert.Equal("Edit", Ui.Get<Button>(solder, "btnEdit").Text);
             Settings(solder, 2, false);
             Assert.Equal("Изменить", Ui.Get<Button>(solder, "btnEdit").Text);
             Assert.Equal(2, solder.Options.LanguageFlag);
+            Ui.Run(() => Ui.Call(solder, "btnExit_Click"));
+            Assert.True(solder.IsDisposed);
         }
     }
 }

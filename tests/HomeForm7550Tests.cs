@@ -71,6 +71,29 @@ namespace IxraTix.Tests
         }
 
         [Fact]
+        public void R2_ManualRunHeatsWithTheUpperAndLowerHeatersUntilTheAlarm()
+        {
+            HomeForm7550 home = Online();
+            Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
+            Start(home);
+            Ui.Run(() => Ui.Call(home, "btnApplyHeaterChanges_Click"));
+            Ui.Get<CheckBox>(home, "cboxManualAlarm").Checked = true;
+            Ui.Get<TextBox>(home, "txtManualAlarmTempValue").Text = "60";
+            Ui.Get<TextBox>(home, "txtEditUHValue").Text = "100";
+            Ui.Get<TextBox>(home, "txtEditLHValue").Text = "100";
+            Ui.Call(home, "txtEditUHValue_Leave");
+            Ui.Call(home, "txtEditLHValue_Leave");
+            Ui.Run(() => Ui.Call(home, "btnApplyHeaterChanges_Click"));
+            Ui.Readings(home, 2);
+            Assert.Equal(1, Ui.Get<byte>(home, "HeatersState"));
+            Ui.Readings(home, 25);
+            Assert.Equal(60, Ui.Get<short>(home, "ManualAlarmTempCel"));
+            Assert.InRange(Ui.Get<short[]>(home, "TC1ReadingCel").Max(), (short)60, (short)80);
+            Assert.Equal(0, Ui.Get<byte>(home, "HeatersState"));
+            Assert.Equal(Ui.Get<string>(home, "strbtnHeatersState_Run"), Ui.Get<Button>(home, "btnHeatersState").Text);
+        }
+
+        [Fact]
         public void R3_FahrenheitProfileAlarmIsComparedWithTheSafetyTemperatureInCelsius()
         {
             HomeForm7550 home = Online(tempType: 1);
@@ -115,6 +138,9 @@ namespace IxraTix.Tests
             string data = Ui.TempFile(".jvd");
             Ui.Run(() => Ui.Call(home, "menubtnSaveProcessDataFile_Click"), Ui.File(data));
             using (BinaryReader r = new BinaryReader(File.OpenRead(data))) Assert.Equal(length, r.ReadInt32());
+            string graph = Ui.TempFile(".jpg");
+            Ui.Run(() => Ui.Call(home, "menubtnSaveGraph_Click"), Ui.File(graph));
+            Assert.True(new FileInfo(graph).Length > 0);
             Ui.Run(() => Ui.Call(home, "menubtnRunningProcess_Click"));
             Assert.Equal(length, Ui.Open<AnalysisForm7550>().ProcessTime);
         }
@@ -184,6 +210,26 @@ namespace IxraTix.Tests
             }));
             using (BinaryReader r = new BinaryReader(File.OpenRead(jvy))) Assert.Equal("One edited", r.ReadString().Trim());
             Assert.All(Station.Table(), slot => Assert.Equal(0, slot));
+        }
+
+        [Fact]
+        public void R12_ExitDuringARunStopsTheProcessAndTheFan()
+        {
+            HomeForm7550 home = Online();
+            Ui.Call(home, "mmTimerLive_Tick");
+            Ui.Run(() => Ui.Call(home, "btnRunProfile_Click"), Ui.File(Jvy(150, 180, 230, 0, 0)));
+            Start(home);
+            Ui.Run(() => Ui.Call(home, "menubtnFan_Click"));
+            Ui.Run(() => Ui.Call(home, "btnRunFan_Click"));
+            Ui.Readings(home, 2);
+            byte error = 0;
+            byte[] reading = new byte[34];
+            ClassSpecial.USBTCReading(ref error, ref reading);
+            Assert.Equal(new byte[] { 60, 60, 1 }, new[] { reading[12], reading[13], reading[19] });
+            Ui.Run(() => Ui.Call(home, "btnExitHome_Click"), Ui.Message(DialogResult.Yes));
+            Assert.True(home.IsDisposed);
+            ClassSpecial.USBTCReading(ref error, ref reading);
+            Assert.Equal(new byte[] { 0, 0, 0 }, new[] { reading[12], reading[13], reading[19] });
         }
     }
 }

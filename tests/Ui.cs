@@ -168,6 +168,12 @@ namespace IxraTix.Tests
             {
                 if (form.GetType().Name != "DialogForm") return false;
                 object dialog = Get<object>(form, "owner");
+                // Mono's file view draws thumbnails of image files on a thread that waits for the
+                // dialog while it holds the lock that closing the dialog takes: that thread is
+                // stopped, and its last call let through, before the dialog closes.
+                object thumbnails = Get<object>(Get<object>(dialog, "mwfFileView"), "thumbCreator");
+                if (thumbnails != null) Set(thumbnails, "stopped", true);
+                Pump(100);
                 Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
                 Get<Button>(dialog, "openSaveButton").PerformClick();
                 return true;
