@@ -84,7 +84,7 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void ChartSwitchesATCOffAndTheTimeScaleToMinutes()
+        public void ChartSwitchesATCOffTheTimeScaleToMinutesAndTheTemperatureRange()
         {
             AnalysisForm form = Analysis();
             ChartDirector.WinChartViewer chart = Ui.Get<ChartDirector.WinChartViewer>(form, "ChartViewer");
@@ -93,6 +93,15 @@ namespace IxraTix.Tests
             Ui.Call(form, "btnGraphTimeScale_Click");
             Assert.Equal(1, Ui.Get<int>(form, "Xscale"));
             Assert.EndsWith(Ui.Get<ComboBox>(form, "comboxGraphStartTimeScale").Items[1].ToString(), Ui.Get<Button>(form, "btnGraphTimeScale").Text);
+            Ui.Call(Ui.Get<CheckBox>(form, "cboxGraphRangeOfTemp"), "OnClick", EventArgs.Empty);
+            Assert.True(Ui.Get<Button>(form, "btnGraphTempRangeOk").Enabled);
+            Ui.Get<TextBox>(form, "txtGraphStartTemp").Text = "100";
+            Ui.Get<TextBox>(form, "txtGraphEndTemp").Text = "200";
+            Ui.Call(form, "btnGraphTempRangeOk_Click");
+            Assert.Equal(new[] { 100, 200 }, new[] { Ui.Get<int>(form, "ProcessMinTemp"), Ui.Get<int>(form, "ProcessMaxTemp") });
+            Ui.Get<TextBox>(form, "txtGraphStartTemp").Text = "250";
+            Ui.Run(() => Ui.Call(form, "btnGraphTempRangeOk_Click"));
+            Assert.Equal(form.LanguagePack.MsgPkg[24], Ui.Messages.Last());
         }
 
         [Fact]
