@@ -68,9 +68,7 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
             Ui.Run(() => Ui.Call(bench, "btnExit_Click"), Ui.Message(DialogResult.Yes));
             Assert.True(bench.IsDisposed);
-            byte error = 0;
-            byte[] reading = new byte[34];
-            ClassSpecial.USBTCReading(ref error, ref reading);
+            byte[] reading = Station.Reading();
             Assert.Equal(0, reading[5]);
         }
 
@@ -86,9 +84,7 @@ namespace IxraTix.Tests
             Ui.Get<TextBox>(solder, "txtHigh1").Text = "752";
             Ui.Run(() => Ui.Call(solder, "btnSave_Click"));
             Assert.Equal(Ui.Get<string>(solder, "StrMsgDownloadComplete"), Ui.Messages.Last());
-            byte error = 0;
-            byte[] reading = new byte[34];
-            ClassSpecial.USBTCReading(ref error, ref reading);
+            byte[] reading = Station.Reading();
             Assert.Equal(400, reading[1] + reading[2] * 256);
         }
 

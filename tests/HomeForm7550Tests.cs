@@ -222,13 +222,11 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(home, "menubtnFan_Click"));
             Ui.Run(() => Ui.Call(home, "btnRunFan_Click"));
             Ui.Readings(home, 2);
-            byte error = 0;
-            byte[] reading = new byte[34];
-            ClassSpecial.USBTCReading(ref error, ref reading);
+            byte[] reading = Station.Reading();
             Assert.Equal(new byte[] { 60, 60, 1 }, new[] { reading[12], reading[13], reading[19] });
             Ui.Run(() => Ui.Call(home, "btnExitHome_Click"), Ui.Message(DialogResult.Yes));
             Assert.True(home.IsDisposed);
-            ClassSpecial.USBTCReading(ref error, ref reading);
+            reading = Station.Reading();
             Assert.Equal(new byte[] { 0, 0, 0 }, new[] { reading[12], reading[13], reading[19] });
         }
     }

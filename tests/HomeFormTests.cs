@@ -232,15 +232,13 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(home, "btnRunProfile_Click"), Ui.File(Profile("Free", 150, 180, 230, 30, 0, 0, 0)));
             Start(home);
             Ui.Readings(home, 2);
-            byte error = 0;
-            byte[] reading = new byte[34];
-            ClassSpecial.USBTCReading(ref error, ref reading);
+            byte[] reading = Station.Reading();
             Assert.Equal(new byte[] { 40, 41, 42, 1, 1 }, new[] { reading[12], reading[13], reading[14], reading[19], reading[20] });
             Ui.Run(() => Ui.Call(home, "btnExitHome_Click"), Ui.Message(DialogResult.No));
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
             Ui.Run(() => Ui.Call(home, "btnExitHome_Click"), Ui.Message(DialogResult.Yes));
             Assert.True(home.IsDisposed);
-            ClassSpecial.USBTCReading(ref error, ref reading);
+            reading = Station.Reading();
             Assert.Equal(new byte[] { 0, 0, 0, 0, 0 }, new[] { reading[12], reading[13], reading[14], reading[19], reading[20] });
         }
     }

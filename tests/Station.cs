@@ -115,6 +115,15 @@ namespace IxraTix.Tests
             return table;
         }
 
+        /// <summary>What the station reports now, as a running form reads it.</summary>
+        public static byte[] Reading()
+        {
+            byte error = 0;
+            byte[] reading = new byte[34];
+            ClassSpecial.USBTCReading(ref error, ref reading);
+            return reading;
+        }
+
         /// <summary>A profile editor as the home forms open it: offline, or on a station that
         /// holds the stored profiles.</summary>
         public static T Editor<T>(bool connected, Action stored = null) where T : Form, new()
