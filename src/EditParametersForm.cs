@@ -890,8 +890,8 @@ namespace IxraTix
 		}
 
 		/// <summary>
-		/// On success the form is hidden, not closed, so the caller can still read the Edit*
-		/// fields. On any error it stays open with OkFlag unchanged.
+		/// On success the form closes, and the caller still reads the Edit* fields of the closed
+		/// dialog. On any error it stays open with OkFlag unchanged.
 		/// </summary>
 		private void btnOk_Click(object sender, EventArgs e)
 		{
@@ -900,7 +900,7 @@ namespace IxraTix
 			if (Error == 0)
 			{
 				this.OkFlag = 1;
-				base.Hide();
+				base.Close();
 			}
 		}
 

@@ -705,7 +705,7 @@ namespace IxraTix
         }
 
         /// <summary>
-        /// Error starts at 0, as GetParameters requires. On success the form is hidden, not closed,
+        /// Error starts at 0, as GetParameters requires. On success the form closes,
         /// and the caller reads OkFlag and the Edit* fields afterwards. On failure the form stays
         /// open with the user's entries.
         /// </summary>
@@ -716,7 +716,7 @@ namespace IxraTix
             if (Error == 0)
             {
                 OkFlag = 1;
-                this.Hide();
+                this.Close();
             }
         }
         /// <summary>

@@ -98,15 +98,11 @@ namespace IxraTix
         {
             // A user close is cancelled and sent through ExitFunc so the settings are saved first.
             // The Application.Exit call there raises this event again with ApplicationExitCall,
-            // which takes the else branch and lets the close go through instead of looping.
+            // which lets the close go through; calling Application.Exit again there would loop.
             if (e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 e.Cancel = true;
                 ExitFunc();
-            }
-            else
-            {
-                Application.Exit();
             }
         }
         private void OfflineModeForm_Load(object sender, EventArgs e)

@@ -146,7 +146,7 @@ namespace IxraTix
 				MessageBox.Show($"Error 0xC01C :{LanguagePack.MsgPkg[6]}", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 				mmTimerLive.Stop();
 				OkFlag = 0;
-				Hide();
+				Close();
 			}
 		}
 
@@ -297,7 +297,7 @@ namespace IxraTix
 				{
 				}
 				OkFlag = 1;
-				Hide();
+				Close();
 			}
 			else
 			{

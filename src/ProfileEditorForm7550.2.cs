@@ -459,7 +459,7 @@ namespace IxraTix
 			// Run proceeds only when the Create fields pass their checks and the user confirms.
 			if (num == 0 && MessageBox.Show(LanguagePack.MsgPkg[50], LanguagePack.MsgPkg[4], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{
-				// Every value is copied into the Run fields before the form hides, since the code
+				// Every value is copied into the Run fields before the form closes, since the code
 				// that shows this form reads them after OkFlag is set to 1.
 				RunProfName = CreateProfName;
 				RunProfPreTemp = CreateProfPreTemp;
@@ -480,7 +480,7 @@ namespace IxraTix
 				RunReflowLHPw = CreateReflowLHPw;
 				mmTimerLive.Stop();
 				OkFlag = 1;
-				Hide();
+				Close();
 			}
 		}
 
@@ -627,7 +627,7 @@ namespace IxraTix
 			GetEditProfileVar(ref num);
 			if (num == 0 && MessageBox.Show(LanguagePack.MsgPkg[50], LanguagePack.MsgPkg[4], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{
-				// Same hand-off as the Create run: every value is copied, then OkFlag and Hide
+				// Same hand-off as the Create run: every value is copied, then OkFlag and Close
 				// pass control back to the caller.
 				RunProfName = EditProfName;
 				RunProfPreTemp = EditProfPreTemp;
@@ -648,7 +648,7 @@ namespace IxraTix
 				RunReflowLHPw = EditReflowLHPw;
 				mmTimerLive.Stop();
 				OkFlag = 1;
-				Hide();
+				Close();
 			}
 		}
 

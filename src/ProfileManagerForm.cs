@@ -316,9 +316,8 @@ namespace IxraTix
             ClosingFlag = 1;
 
             // ClosingFlag, set above, tells FormClosing that this close came from the exit button.
-            // The form is hidden, not disposed.
             mmTimerLive.Stop();
-            Hide();
+            Close();
         }
 
         #endregion
@@ -1010,7 +1009,7 @@ namespace IxraTix
 
                         // Close the form
                         ClosingFlag = 1;
-                        Hide();
+                        Close();
 
                         return;
                     }

@@ -569,11 +569,11 @@ namespace IxraTix
                     RunReflowSHPw = CreateReflowSHPw;
 
                     // Run profiles are handed back to the calling form through the Run* fields and
-                    // OkFlag, then this form is hidden rather than closed, so the caller can still
-                    // read them.
+                    // OkFlag, then this form closes; the caller still reads them from the closed
+                    // dialog.
                     mmTimerLive.Stop();
                     OkFlag = 1;
-                    Hide();
+                    Close();
 
                 }
             }
@@ -756,7 +756,7 @@ namespace IxraTix
 
                     mmTimerLive.Stop();
                     OkFlag = 1;
-                    Hide();
+                    Close();
                 }
             }
         }

@@ -438,7 +438,7 @@ namespace IxraTix
 										frmHome.FWVersion = (FWVer0).ToString() + "." + FWVer1.ToString("00");
 										frmHome.EvnetraProductID = EvnetraProductID;
 										this.Hide();
-										frmHome.ShowDialog();
+										frmHome.Show();
 									}
 									else if (EvnetraProductID == 1)
 									{
@@ -451,7 +451,7 @@ namespace IxraTix
 										frmHome7550.FWVersion = (FWVer0).ToString() + "." + FWVer1.ToString("00");
 										frmHome7550.EvnetraProductID = EvnetraProductID;
 										this.Hide();
-										frmHome7550.ShowDialog();
+										frmHome7550.Show();
 									}
 									else if (EvnetraProductID == 4)
 									{
@@ -464,7 +464,7 @@ namespace IxraTix
 										frmHome7550.FWVersion = (FWVer0).ToString() + "." + FWVer1.ToString("00");
 										frmHome7550.EvnetraProductID = EvnetraProductID;
 										this.Hide();
-										frmHome7550.ShowDialog();
+										frmHome7550.Show();
 									}
 									else if (EvnetraProductID == 3)
 									{
@@ -476,7 +476,7 @@ namespace IxraTix
 										frmBench.FWVersion = (FWVer0).ToString() + "." + FWVer1.ToString("00");
 										frmBench.EvnetraProductID = EvnetraProductID;
 										this.Hide();
-										frmBench.ShowDialog();
+										frmBench.Show();
 									}
 									else if (EvnetraProductID == 5)
 									{
@@ -488,7 +488,7 @@ namespace IxraTix
 										frmBench.FWVersion = (FWVer0).ToString() + "." + FWVer1.ToString("00");
 										frmBench.EvnetraProductID = EvnetraProductID;
 										this.Hide();
-										frmBench.ShowDialog();
+										frmBench.Show();
 									}
 
 								}
@@ -543,7 +543,7 @@ namespace IxraTix
 						frmBootloader.Signture1 = Signture1;
 						frmBootloader.DeviceMode = DeviceMode;
 						this.Hide();
-						frmBootloader.ShowDialog();
+						frmBootloader.Show();
 					}
 				}
 				else

@@ -37,7 +37,7 @@ namespace IxraTix.Tests
 
         static void Start(HomeForm7550 home)
         {
-            Ui.Run(() => Ui.Call(home, "btnStartProcess_Click"), Ui.Dialog<ProcessSettingForm>(f => Ui.Get<Button>(f, "btnOk").PerformClick()));
+            Ui.Run(() => Ui.Click(home, "btnStartProcess"), Ui.Dialog<ProcessSettingForm>(f => Ui.Click(f, "btnOk")));
         }
 
         static void MassProduction(HomeForm7550 home, string peakTemp)
@@ -76,14 +76,14 @@ namespace IxraTix.Tests
             HomeForm7550 home = Online();
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
             Start(home);
-            Ui.Run(() => Ui.Call(home, "btnApplyHeaterChanges_Click"));
+            Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
             Ui.Get<CheckBox>(home, "cboxManualAlarm").Checked = true;
             Ui.Get<TextBox>(home, "txtManualAlarmTempValue").Text = "60";
             Ui.Get<TextBox>(home, "txtEditUHValue").Text = "100";
             Ui.Get<TextBox>(home, "txtEditLHValue").Text = "100";
             Ui.Call(home, "txtEditUHValue_Leave");
             Ui.Call(home, "txtEditLHValue_Leave");
-            Ui.Run(() => Ui.Call(home, "btnApplyHeaterChanges_Click"));
+            Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
             Ui.Readings(home, 2);
             Assert.Equal(1, Ui.Get<byte>(home, "HeatersState"));
             Ui.Readings(home, 25);
@@ -99,6 +99,7 @@ namespace IxraTix.Tests
             HomeForm7550 home = Online(tempType: 1);
             Ui.Call(home, "mmTimerLive_Tick");
             Ui.Run(() => Ui.Call(home, "btnRunProfile_Click"), Ui.File(Jvy(302, 356, 464, 500, 1)));
+            Ui.Run(() => Ui.Click(home, "btnEditRunProfileParameters"), Ui.Dialog<EditParametersForm7550>(f => Ui.Click(f, "btnOk")));
             Start(home);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
             Assert.Equal(260, Ui.Get<short>(home, "ProcessAlarmTempCel"));
@@ -112,7 +113,7 @@ namespace IxraTix.Tests
             Assert.Equal(6, Ui.Get<byte>(home, "ProcessType"));
             Assert.Equal(230, home.Options.OptMassPeakTemp);
             Ui.Readings(home, 4);
-            Ui.Run(() => Ui.Call(home, "btnStopProcess_Click"));
+            Ui.Run(() => Ui.Click(home, "btnStopProcess"));
             // A manual run afterwards leaves the saved mass-production values alone.
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
             Start(home);
@@ -176,16 +177,19 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void R6_ProfileImportedFromTheStationOpensInProfileEditorForm7550()
+        public void R6_ProfileImportedFromTheStationOpensInProfileEditorForm7550AndRunsFromThere()
         {
             HomeForm7550 home = Online(stored: () => Station.Store(6, "Six", alarm: 255));
             Ui.Run(() => Ui.Call(home, "menubtnImportProfile_Click"));
             Ui.Get<ComboBox>(home, "comboxImportProfileNum").SelectedItem = 6;
             ProfileEditorForm7550 editor = null;
             Ui.RunUntil(() => Ui.Call(home, "btnImportProfileNumberOk_Click"), () => editor != null,
-                Ui.Dialog<ProfileEditorForm7550>(f => { editor = f; f.Close(); }));
+                Ui.Dialog<ProfileEditorForm7550>(f => { editor = f; Ui.Run(() => Ui.Click(f, "btnEditRunProfile"), Ui.Message(DialogResult.Yes)); }));
             Assert.Equal("Six", editor.EditProfName.Trim());
             Assert.Equal(255, editor.EditProfAlarmTemp);
+            Ui.Call(home, "mmTimerLive_Tick");
+            Start(home);
+            Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
         }
 
         [Fact]
@@ -201,13 +205,15 @@ namespace IxraTix.Tests
                 Ui.Run(() => Ui.Call(f, "btnEdit_Click"), Ui.Dialog<EditParametersForm7550>(edit =>
                 {
                     Ui.Get<TextBox>(edit, "txtEditProfileName").Text = "One edited";
-                    Ui.Call(edit, "btnOk_Click");
+                    Ui.Click(edit, "btnOk");
                 }), Ui.Message(DialogResult.Yes));
-                Ui.Run(() => Ui.Call(f, "btnSave_Click"), Ui.File(jvy));
-                Ui.Run(() => Ui.Call(f, "btnDeleteAll_Click"), Ui.Message(DialogResult.Yes));
+                Ui.Run(() => Ui.Click(f, "btnSave"), Ui.File(jvy));
+                Ui.Run(() => Ui.Click(f, "btnDeleteAll"), Ui.Message(DialogResult.Yes));
                 manager = f;
-                Ui.Call(f, "btnExit_Click");
+                Ui.Click(f, "btnExit");
             }));
+            Ui.Click(home, "btnRunManualProcess");
+            Assert.True(Ui.Get<Panel>(home, "panEditManualParameters").Visible);
             using (BinaryReader r = new BinaryReader(File.OpenRead(jvy))) Assert.Equal("One edited", r.ReadString().Trim());
             Assert.All(Station.Table(), slot => Assert.Equal(0, slot));
         }
@@ -224,7 +230,7 @@ namespace IxraTix.Tests
             Ui.Readings(home, 2);
             byte[] reading = Station.Reading();
             Assert.Equal(new byte[] { 60, 60, 1 }, new[] { reading[12], reading[13], reading[19] });
-            Ui.Run(() => Ui.Call(home, "btnExitHome_Click"), Ui.Message(DialogResult.Yes));
+            Ui.Run(() => Ui.Click(home, "btnExitHome"), Ui.Message(DialogResult.Yes));
             Assert.True(home.IsDisposed);
             reading = Station.Reading();
             Assert.Equal(new byte[] { 0, 0, 0 }, new[] { reading[12], reading[13], reading[19] });

@@ -27,7 +27,7 @@ namespace IxraTix.Tests
 
         static void Start(HomeForm home)
         {
-            Ui.Run(() => Ui.Call(home, "btnStartProcess_Click"), Ui.Dialog<ProcessSettingForm>(f => Ui.Get<Button>(f, "btnOk").PerformClick()));
+            Ui.Run(() => Ui.Click(home, "btnStartProcess"), Ui.Dialog<ProcessSettingForm>(f => Ui.Click(f, "btnOk")));
         }
 
         [Fact]
@@ -55,18 +55,18 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
             Start(home);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
-            Ui.Run(() => Ui.Call(home, "btnApplyHeaterChanges_Click"));
+            Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
             Ui.Get<TextBox>(home, "txtEditUHValue").Text = "100";
             Ui.Get<TextBox>(home, "txtEditLHValue").Text = "100";
             Ui.Call(home, "txtEditUHValue_Leave");
             Ui.Call(home, "txtEditLHValue_Leave");
-            Ui.Run(() => Ui.Call(home, "btnApplyHeaterChanges_Click"));
-            Ui.Run(() => Ui.Call(home, "btnHeatersState_Click"));
+            Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
+            Ui.Run(() => Ui.Click(home, "btnHeatersState"));
             Ui.Readings(home, 12);
             Assert.True(Ui.Get<int>(home, "TimeIndex") >= 12);
             short[] tc1 = Ui.Get<short[]>(home, "TC1ReadingCel");
             Assert.True(tc1[11] > tc1[0], "the heaters warm TC1");
-            Ui.Run(() => Ui.Call(home, "btnStopProcess_Click"));
+            Ui.Run(() => Ui.Click(home, "btnStopProcess"));
             Assert.Equal(0, Ui.Get<byte>(home, "RunningFlag"));
         }
 
@@ -76,6 +76,7 @@ namespace IxraTix.Tests
             HomeForm home = Station.Home<HomeForm>();
             Ui.Run(() => Ui.Call(home, "btnRunProfile_Click"), Ui.File(Profile("LF long peak", 185, 215, 270, 110, 0, 2, 0)));
             Assert.Equal("LF long peak", Ui.Get<string>(home, "RunProfName"));
+            Ui.Run(() => Ui.Click(home, "btnEditRunProfileParameters"), Ui.Dialog<EditParametersForm>(f => Ui.Click(f, "btnOk")));
             Start(home);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
             Ui.Readings(home, 4);
@@ -146,7 +147,7 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void H6_ProfileImportedFromTheStationOpensInTheEditor()
+        public void H6_ProfileImportedFromTheStationOpensInTheEditorAndRunsFromThere()
         {
             HomeForm home = Station.Home<HomeForm>(stored: () => { Station.Store(4, "Stored four"); Station.Store(9, "Hot alarm", alarm: 255); });
             Ui.Run(() => Ui.Call(home, "menubtnImportProfile_Click"));
@@ -154,10 +155,13 @@ namespace IxraTix.Tests
             numbers.SelectedItem = 9;
             ProfileEditorForm editor = null;
             Ui.RunUntil(() => Ui.Call(home, "btnImportProfileNumberOk_Click"), () => editor != null,
-                Ui.Dialog<ProfileEditorForm>(f => { editor = f; f.Close(); }));
+                Ui.Dialog<ProfileEditorForm>(f => { editor = f; Ui.Run(() => Ui.Click(f, "btnEditRunProfile"), Ui.Message(DialogResult.Yes)); }));
             Assert.Equal("Hot alarm", editor.EditProfName.Trim());
             // 255 C is an alarm: only 255,255 means none.
             Assert.Equal(255, editor.EditProfAlarmTemp);
+            Assert.Equal("Hot alarm", Ui.Get<string>(home, "RunProfName").Trim());
+            Start(home);
+            Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
         }
 
         [Fact]
@@ -176,8 +180,10 @@ namespace IxraTix.Tests
                 Ui.Call(f, "btnDelete_Click");
                 Assert.Equal("Three", Ui.Get<Label>(f, "lblProfileNameValue").Text.Trim());
                 Assert.Equal(1, Ui.Get<int>(f, "SelectedIndex"));
-                f.Close();
+                Ui.Click(f, "btnExit");
             }));
+            Ui.Click(home, "btnRunManualProcess");
+            Assert.True(Ui.Get<Panel>(home, "panEditManualParameters").Visible);
             Assert.DoesNotContain((byte)2, Station.Table());
             Assert.Contains((byte)3, Station.Table());
         }
@@ -202,7 +208,7 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
             Start(home);
             Ui.Readings(home, 8);
-            Ui.Run(() => Ui.Call(home, "btnStopProcess_Click"));
+            Ui.Run(() => Ui.Click(home, "btnStopProcess"));
             string graph = Ui.TempFile(".jpg"), data = Ui.TempFile(".jvd");
             Ui.Run(() => Ui.Call(home, "menubtnSaveGraph_Click"), Ui.File(graph));
             Ui.Run(() => Ui.Call(home, "menubtnSaveProcessDataFile_Click"), Ui.File(data));
@@ -234,9 +240,9 @@ namespace IxraTix.Tests
             Ui.Readings(home, 2);
             byte[] reading = Station.Reading();
             Assert.Equal(new byte[] { 40, 41, 42, 1, 1 }, new[] { reading[12], reading[13], reading[14], reading[19], reading[20] });
-            Ui.Run(() => Ui.Call(home, "btnExitHome_Click"), Ui.Message(DialogResult.No));
+            Ui.Run(() => Ui.Click(home, "btnExitHome"), Ui.Message(DialogResult.No));
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
-            Ui.Run(() => Ui.Call(home, "btnExitHome_Click"), Ui.Message(DialogResult.Yes));
+            Ui.Run(() => Ui.Click(home, "btnExitHome"), Ui.Message(DialogResult.Yes));
             Assert.True(home.IsDisposed);
             reading = Station.Reading();
             Assert.Equal(new byte[] { 0, 0, 0, 0, 0 }, new[] { reading[12], reading[13], reading[14], reading[19], reading[20] });

@@ -47,16 +47,21 @@ namespace IxraTix.Tests
         }
 
         [Theory]
-        [InlineData(0, typeof(HomeForm))]
-        [InlineData(1, typeof(HomeForm7550))]
-        [InlineData(3, typeof(HomeFormBench))]
-        [InlineData(5, typeof(HomeFormSolder))]
-        public void S2_ConnectOpensTheHomeFormOfTheProduct(int product, Type home)
+        [InlineData(0, 0, "btnConnect", typeof(HomeForm), "btnExitHome")]
+        [InlineData(1, 0, "btnConnect", typeof(HomeForm7550), "btnExitHome")]
+        [InlineData(3, 0, "btnConnect", typeof(HomeFormBench), "btnExit")]
+        [InlineData(5, 0, "btnConnect", typeof(HomeFormSolder), "btnExit")]
+        [InlineData(0, 1, "btnConnect", typeof(BootloaderForm), "btnExit")]
+        [InlineData(0, 0, "btnWorkOff", typeof(OfflineModeForm), "btnExitHome")]
+        public void S2_S4_S5_TheFormOpenedAtTheStartEndsTheProgramWithItsExit(int product, int mode, string open, Type form, string exit)
         {
-            Station.Use(product: product);
-            StartForm form = Start();
+            Station.Use(product: product, mode: mode);
             Form opened = null;
-            Ui.Run(() => Ui.Call(form, "btnConnect_Click"), f => { if (f.GetType() != home) return false; opened = f; f.Close(); return true; });
+            Assert.True(Ui.RunProgram(
+                () => Ui.Open<StartForm>() != null && Ui.Get<Button>(Ui.Open<StartForm>(), "btnConnect").Visible,
+                Ui.ClickOn(typeof(StartForm), open),
+                () => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible)) != null,
+                Ui.ClickOn(form, exit)), "the program did not end");
             Assert.NotNull(opened);
         }
 
@@ -65,7 +70,6 @@ namespace IxraTix.Tests
         {
             Station.Use(password: "secret");
             StartForm form = Start();
-            HomeForm home = null;
             string[] shown = null;
             Ui.Run(() => Ui.Call(form, "btnConnect_Click"), Ui.Dialog<PasswordForm>(password =>
             {
@@ -77,9 +81,9 @@ namespace IxraTix.Tests
                 shown = Ui.Messages.ToArray();
                 text.Text = "secret";
                 Ui.Call(password, "btnOk_Click");
-            }), f => { if (!(f is HomeForm)) return false; home = (HomeForm)f; f.Dispose(); return true; });
+            }));
             Assert.Equal(new[] { form.LanguagePack.MsgPkg[57], form.LanguagePack.MsgPkg[56] }, shown.Skip(shown.Length - 2));
-            Assert.NotNull(home);
+            Assert.NotNull(Ui.Open<HomeForm>());
         }
 
         [Fact]

@@ -9,9 +9,9 @@ using System.Windows.Forms;
 namespace IxraTix.Tests
 {
     /// <summary>
-    /// Drives the program's forms as a user would: their own handlers are called by name, and the
-    /// modal windows they open (message boxes, file dialogs, the program's dialogs) are answered
-    /// while they are open.
+    /// Drives the program's forms as a user would: their buttons are clicked, or their own handlers
+    /// called by name, and the modal windows they open (message boxes, file dialogs, the program's
+    /// dialogs) are answered while they are open.
     /// </summary>
     public static class Ui
     {
@@ -186,14 +186,61 @@ namespace IxraTix.Tests
             return form =>
             {
                 if (!(form is T)) return false;
-                // Run from the form's message loop, so that the windows it opens are answered too.
+                // Run from the form's message loop, so that the windows it opens are answered too. A
+                // failure ends the dialog by its result, which a disabled form also takes.
                 form.BeginInvoke((Action)(() =>
                 {
                     try { act((T)form); }
-                    catch (Exception e) { failure = e; form.Close(); }
+                    catch (Exception e) { failure = e; form.DialogResult = DialogResult.Cancel; }
                 }));
                 return true;
             };
+        }
+
+        /// <summary>Clicks the form's button as a user does: a disabled form ignores it.</summary>
+        public static void Click(Form form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>A step of RunProgram: clicks the button once a form of the type shows.</summary>
+        public static Func<bool> ClickOn(Type type, string button)
+        {
+            return () =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType() == type && f.Visible);
+                if (form != null) form.BeginInvoke((Action)(() => Click(form, button)));
+                return form != null;
+            };
+        }
+
+        /// <summary>Runs the program as its Main does, taking each step in turn from its message
+        /// loop until the step returns true. True when the program then ends by itself within
+        /// 20 s; else its loop is ended here (its main form may be gone, so the quit message is
+        /// sent to no form) and false is returned.</summary>
+        public static bool RunProgram(params Func<bool>[] steps)
+        {
+            Pump(100);
+            int step = 0;
+            DateTime end = DateTime.Now.AddSeconds(20);
+            bool stuck = false;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    if (step < steps.Length && steps[step]()) { step++; end = DateTime.Now.AddSeconds(20); }
+                    else if (DateTime.Now > end && !stuck)
+                    {
+                        stuck = true;
+                        Type thread = typeof(Application).GetNestedType("MWFThread", All);
+                        ((ApplicationContext)thread.GetProperty("Context", All).GetValue(thread.GetProperty("Current", All).GetValue(null))).MainForm = null;
+                        Application.ExitThread();
+                    }
+                };
+                timer.Start();
+                Application.Run(new StartForm());
+            }
+            return !stuck;
         }
 
         public static T Open<T>() where T : Form
