@@ -413,25 +413,19 @@ namespace IxraTix
                     {
                         MaxTemp = MaxTempValue;
                         MinTemp = MinTempValue;
-
-                        txtHigh1.Text=Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(txtHigh1.Text), 0));
-                        txtHigh2.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(txtHigh2.Text), 0));
-                        txtLow1.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(txtLow1.Text), 0));
-                        txtLow2.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(txtLow2.Text), 0));
-
                         strTempChar = "° C";
                     }
                     else
                     {
                         MaxTemp = ClassSpecial.TempConvert(MaxTempValue, 1);
                         MinTemp = ClassSpecial.TempConvert(MinTempValue, 1);
-
-                        txtHigh1.Text=Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(txtHigh1.Text), 1));
-                        txtHigh2.Text=Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(txtHigh2.Text), 1));
-                        txtLow1.Text=Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(txtLow1.Text), 1));
-                        txtLow2.Text=Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(txtLow2.Text), 1));
-
                         strTempChar = "° F";
+                    }
+                    // TempConvert's type is the new unit. An empty box stays empty, as Leave allows.
+                    foreach (TextBox box in new TextBox[] { txtHigh1, txtHigh2, txtLow1, txtLow2 })
+                    {
+                        if (box.Text != "")
+                            box.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(box.Text), Opt.OptTempType));
                     }
 
                     Options.OptTempType = Opt.OptTempType;
@@ -615,19 +609,28 @@ namespace IxraTix
                 e.Handled = true;
         }
 
+        /// <summary>
+        /// The box's value in Celsius, the unit of the limits that the Leave handlers check.
+        /// </summary>
+        private short CelsiusOf(TextBox box)
+        {
+            short value = Convert.ToInt16(box.Text);
+            return Options.OptTempType == 0 ? value : ClassSpecial.TempConvert(value, 0);
+        }
+
         private void txtHigh1_Leave(object sender, EventArgs e)
         {
-            // An empty box is skipped. The accepted range is 100 to 420 inclusive. A value outside
-            // it is cleared and focus returns to the box.
+            // An empty box is skipped. The accepted range is 100 to 420 C inclusive, in either
+            // unit. A value outside it is cleared and focus returns to the box.
             if (txtHigh1.Text != "")
             {
-                if (Convert.ToInt16(txtHigh1.Text) > 420)
+                if (CelsiusOf(txtHigh1) > 420)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[64] + " 420 C", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtHigh1.Clear();
                     txtHigh1.Focus();
                 }
-                else if (Convert.ToInt16(txtHigh1.Text) < 100)
+                else if (CelsiusOf(txtHigh1) < 100)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[66] + " 100 C", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtHigh1.Clear();
@@ -640,13 +643,13 @@ namespace IxraTix
         {
             if (txtHigh2.Text != "")
             {
-                if (Convert.ToInt16(txtHigh2.Text) > 420)
+                if (CelsiusOf(txtHigh2) > 420)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[64] + " 420 C", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtHigh2.Clear();
                     txtHigh2.Focus();
                 }
-                else if (Convert.ToInt16(txtHigh2.Text) < 100)
+                else if (CelsiusOf(txtHigh2) < 100)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[66] + " 100 C", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtHigh2.Clear();
@@ -659,13 +662,13 @@ namespace IxraTix
         {
             if (txtLow1.Text != "")
             {
-                if (Convert.ToInt16(txtLow1.Text) > 420)
+                if (CelsiusOf(txtLow1) > 420)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[64] + " 420 C", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtLow1.Clear();
                     txtLow1.Focus();
                 }
-                else if (Convert.ToInt16(txtLow1.Text) < 100)
+                else if (CelsiusOf(txtLow1) < 100)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[66] + " 100 C", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtLow1.Clear();
@@ -678,13 +681,13 @@ namespace IxraTix
         {
             if (txtLow2.Text != "")
             {
-                if (Convert.ToInt16(txtLow2.Text) > 420)
+                if (CelsiusOf(txtLow2) > 420)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[64] + " 420 C", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtLow2.Clear();
                     txtLow2.Focus();
                 }
-                else if (Convert.ToInt16(txtLow2.Text) < 100)
+                else if (CelsiusOf(txtLow2) < 100)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[66] + " 100 C", "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtLow2.Clear();

@@ -73,7 +73,7 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void D1_D2_ConfigurationLoadsEditsAndSavesInCelsius()
+        public void D1_D2_ConfigurationLoadsEditsInFahrenheitWithinTheCelsiusLimitsAndSavesInCelsius()
         {
             HomeFormSolder solder = Station.Home<HomeFormSolder>(product: 5);
             Ui.Run(() => Ui.Call(solder, "btnload_Click"));
@@ -81,7 +81,14 @@ namespace IxraTix.Tests
             Settings(solder, 0, true);
             Assert.Equal(ClassSpecial.TempConvert(350, 1).ToString(), Ui.Get<TextBox>(solder, "txtHigh1").Text);
             Ui.Call(solder, "btnEdit_Click");
-            Ui.Get<TextBox>(solder, "txtHigh1").Text = "752";
+            TextBox high1 = Ui.Get<TextBox>(solder, "txtHigh1");
+            high1.Text = "800";
+            Ui.Run(() => Ui.Call(solder, "txtHigh1_Leave"));
+            Assert.Equal(solder.LanguagePack.MsgPkg[64] + " 420 C", Ui.Messages.Last());
+            Assert.Equal("", high1.Text);
+            high1.Text = "752";
+            Ui.Run(() => Ui.Call(solder, "txtHigh1_Leave"));
+            Assert.Equal("752", high1.Text);
             Ui.Run(() => Ui.Call(solder, "btnSave_Click"));
             Assert.Equal(Ui.Get<string>(solder, "StrMsgDownloadComplete"), Ui.Messages.Last());
             byte[] reading = Station.Reading();
@@ -89,13 +96,15 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void D3_TextsFollowTheLanguageChosenInTheSettingsAndExitCloses()
+        public void D3_LanguageAndUnitChosenBeforeALoadTakeEffectAndExitCloses()
         {
             HomeFormSolder solder = Station.Home<HomeFormSolder>(product: 5);
             Assert.Equal("Edit", Ui.Get<Button>(solder, "btnEdit").Text);
-            Settings(solder, 2, false);
+            Settings(solder, 2, true);
             Assert.Equal("Изменить", Ui.Get<Button>(solder, "btnEdit").Text);
             Assert.Equal(2, solder.Options.LanguageFlag);
+            Assert.Equal("° F", Ui.Get<Label>(solder, "lblTempStr1").Text);
+            Assert.Equal("", Ui.Get<TextBox>(solder, "txtHigh1").Text);
             Ui.Run(() => Ui.Call(solder, "btnExit_Click"));
             Assert.True(solder.IsDisposed);
         }
