@@ -10,7 +10,8 @@
  *   SIUSBXP_SERIAL    serial (default IX85110001)   SIUSBXP_PASSWORD admin password (default none)
  *   SIUSBXP_SPEED     how many times faster than real time the temperatures move (default 1)
  * Physical inputs, read at each reading: SIUSBXP_MACHINE_MODE (products 1 and 4: 0 park,
- * 1 normal; default 1), SIUSBXP_HANDPIECE and SIUSBXP_PREHEATER (product 3; default 1).
+ * 1 normal; default 1), SIUSBXP_HANDPIECE and SIUSBXP_PREHEATER (product 3; default 1),
+ * SIUSBXP_OPEN_TC (the number of a thermocouple that reads open, 1023; default 0, none).
  * SIUSBXP_DROP: each new value "N" or "N@K" makes the station ignore N writes from the host (after
  * K more that it takes), as a station that stops answering does until it is reset.
  */
@@ -30,7 +31,7 @@ enum { NONE, STORE, READ_PROFILE, TABLE_READ, TABLE_WRITE, WITH_PACKET, BOOT_COU
 static int skips_left, read_number, opened, product, mode, step, expect_op, boot_left, drops_left;
 static char serial[11], password[21], last_drop[64];
 static unsigned char table[50], names[51][4][20], pending[34];
-static unsigned char profiles[51][22]; /* bytes 1..21 of the profile packet, index = number */
+static unsigned char profiles[51][22]; /* bytes 1..21 of the read packet (op 129), index = number */
 static unsigned char out[4096];
 static int out_len;
 static double speed = 1, last_time;
@@ -82,16 +83,25 @@ static void text_packet(const unsigned char *text)
     packet(p);
 }
 
-/* The heaters' power in percent, upper, lower and side, for the process state and stage */
+/* The heaters' power in percent, upper, lower and side, for the process state and stage. A
+   standard (leaded or lead-free) profile comes without powers: the station uses its own. */
 static void powers(int *u, int *l, int *s)
 {
+    static const int standard[3] = { 60, 40, 80 };
     *u = *l = *s = 0;
     if (state == MANUAL && heaters) { *u = power[0]; *l = power[1]; *s = power[2]; }
     if (state == PROFILE && stage < 3)
     {
-        if (product == 3) { *u = stage == 1 ? 40 : 80; *l = 0; *s = 0; return; }
+        if (product == 3) { *u = stage == 1 ? 60 : 80; *l = 0; *s = 0; return; }
+        if (run[11] != 0) { *u = *l = *s = standard[stage]; return; }
         *u = run[13 + stage * 3]; *l = run[14 + stage * 3]; *s = run[15 + stage * 3];
     }
+}
+
+/* Thermocouple i (0..4) as the station reports it */
+static int tc(int i)
+{
+    return env_int("SIUSBXP_OPEN_TC", 0) == i + 1 ? 1023 : (int)temp[i];
 }
 
 /* Moves the temperatures on to the present and the profile through its stages */
@@ -144,13 +154,13 @@ static void reading(unsigned char *p)
     }
     if (product == 3)
     {
-        put16(p + 1, (int)temp[0]);
+        put16(p + 1, tc(0));
         p[5] = state == PROFILE ? stage : 0;
         p[6] = env_int("SIUSBXP_HANDPIECE", 1);
         p[7] = env_int("SIUSBXP_PREHEATER", 1);
         return;
     }
-    for (i = 0; i < 5; i++) put16(p + 1 + 2 * i, (int)temp[i]);
+    for (i = 0; i < 5; i++) put16(p + 1 + 2 * i, tc(i));
     powers(&u, &l, &s);
     p[11] = stage;
     p[12] = u; p[13] = l; p[14] = s;
@@ -171,7 +181,8 @@ static void store_profile(void)
 {
     int n = pending[13], i, free_slot = -1;
     if (n < 1 || n > 50) return;
-    memcpy(profiles[n], pending, 22);
+    memcpy(profiles[n], pending, 13);
+    memcpy(profiles[n] + 13, pending + 14, 9);
     for (i = 0; i < 50; i++)
     {
         if (table[i] == n) return;
@@ -228,7 +239,7 @@ static void command(int op, int arg)
     case 172:
         advance();
         p[1] = fan; p[2] = pump;
-        for (i = 0; i < 5; i++) put16(p + 3 + 2 * i, (int)temp[i]);
+        for (i = 0; i < 5; i++) put16(p + 3 + 2 * i, tc(i));
         put16(p + 13, safety);
         p[15] = env_int("SIUSBXP_MACHINE_MODE", 1);
         packet(p);
@@ -257,7 +268,7 @@ static void data(const unsigned char *p)
     int op = expect_op - 1000;
     if (expect_op == STORE)
     {
-        if (step == 0) memcpy(pending, p, 22);
+        if (step == 0) memcpy(pending, p, 23);
         else memcpy(names[pending[13] <= 50 ? pending[13] : 0][step - 1], p + 1, 20);
         if (step == 4) { store_profile(); expect_op = NONE; }
         step++;

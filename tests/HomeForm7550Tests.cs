@@ -62,12 +62,15 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void R1_LiveReadingAndMachineMode()
+        public void R1_LiveReadingMachineModeAndAnOpenThermocouple()
         {
             HomeForm7550 home = Online();
             Ui.Call(home, "mmTimerLive_Tick");
             Assert.StartsWith("25", Ui.Get<Label>(home, "lblTCReadingValue").Text);
             Assert.EndsWith(Ui.Get<string>(home, "strNormal"), Ui.Get<Button>(home, "btnMachineMode").Text);
+            Environment.SetEnvironmentVariable("SIUSBXP_OPEN_TC", "1");
+            Ui.Call(home, "mmTimerLive_Tick");
+            Assert.Equal("TC " + home.LanguagePack.LanPkg[15], Ui.Get<Button>(home, "btnTC1Status").Text);
         }
 
         [Fact]

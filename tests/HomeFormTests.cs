@@ -31,7 +31,7 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void H1_LiveReadingsWhileIdle()
+        public void H1_LiveReadingsWhileIdleAndAnOpenThermocouple()
         {
             HomeForm home = Station.Home<HomeForm>();
             Ui.Call(home, "mmTimerLive_Tick");
@@ -39,6 +39,10 @@ namespace IxraTix.Tests
             Assert.Equal("25", Ui.Get<Label>(home, "lblTC5Reading").Text);
             Assert.Equal(300, Ui.Get<short>(home, "SafetyTemp"));
             Assert.True(Ui.Get<ProgressBar>(home, "probarTC5").Visible);
+            Environment.SetEnvironmentVariable("SIUSBXP_OPEN_TC", "2");
+            Ui.Call(home, "mmTimerLive_Tick");
+            Assert.Equal("0", Ui.Get<Label>(home, "lblTC2Reading").Text);
+            Assert.Equal("25", Ui.Get<Label>(home, "lblTC1Reading").Text);
         }
 
         [Fact]
@@ -71,7 +75,7 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void H3_LeadFreeProfileWithALongPeakTimeRuns()
+        public void H3_LeadFreeProfileWithALongPeakTimeRunsAndHeats()
         {
             HomeForm home = Station.Home<HomeForm>();
             Ui.Run(() => Ui.Call(home, "btnRunProfile_Click"), Ui.File(Profile("LF long peak", 185, 215, 270, 110, 0, 2, 0)));
@@ -79,8 +83,10 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Click(home, "btnEditRunProfileParameters"), Ui.Dialog<EditParametersForm>(f => Ui.Click(f, "btnOk")));
             Start(home);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
-            Ui.Readings(home, 4);
+            Ui.Readings(home, 12);
             Assert.NotNull(Ui.Get<ChartDirector.WinChartViewer>(home, "ChartViewerProcess").Image);
+            short[] tc1 = Ui.Get<short[]>(home, "TC1ReadingCel");
+            Assert.True(tc1[11] > tc1[0], "the station heats a lead-free profile");
         }
 
         [Fact]
@@ -159,6 +165,7 @@ namespace IxraTix.Tests
             Assert.Equal("Hot alarm", editor.EditProfName.Trim());
             // 255 C is an alarm: only 255,255 means none.
             Assert.Equal(255, editor.EditProfAlarmTemp);
+            Assert.Equal(new byte[] { 40, 41, 42, 43, 44, 45, 46, 47, 48 }, new[] { editor.EditPreheatUHPw, editor.EditPreheatLHPw, editor.EditPreheatSHPw, editor.EditSoakUHPw, editor.EditSoakLHPw, editor.EditSoakSHPw, editor.EditReflowUHPw, editor.EditReflowLHPw, editor.EditReflowSHPw });
             Assert.Equal("Hot alarm", Ui.Get<string>(home, "RunProfName").Trim());
             Start(home);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
@@ -177,6 +184,8 @@ namespace IxraTix.Tests
                 list.Items[1].Selected = true;
                 Ui.Call(f, "ProfileView_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Assert.Equal("Two", Ui.Get<Label>(f, "lblProfileNameValue").Text.Trim());
+                Assert.Equal("40 %", Ui.Get<Label>(f, "lblUH1Value").Text);
+                Assert.Equal("48 %", Ui.Get<Label>(f, "lblSH3Value").Text);
                 Ui.Call(f, "btnDelete_Click");
                 Assert.Equal("Three", Ui.Get<Label>(f, "lblProfileNameValue").Text.Trim());
                 Assert.Equal(1, Ui.Get<int>(f, "SelectedIndex"));

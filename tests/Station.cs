@@ -56,6 +56,7 @@ namespace IxraTix.Tests
             Environment.SetEnvironmentVariable("SIUSBXP_PASSWORD", password);
             Environment.SetEnvironmentVariable("SIUSBXP_SERIAL", serial ?? "TS" + (85000000 + ++count));
             Environment.SetEnvironmentVariable("SIUSBXP_SPEED", speed.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            Environment.SetEnvironmentVariable("SIUSBXP_OPEN_TC", null);
             Environment.CurrentDirectory = Path.GetDirectoryName(typeof(StartForm).Assembly.Location);
             byte error = 0;
             ClassSpecial.USBCloseDevice(ref error);
@@ -87,7 +88,8 @@ namespace IxraTix.Tests
             return home;
         }
 
-        /// <summary>Stores a profile on the station as the program exports one.</summary>
+        /// <summary>Stores a profile on the station as the program exports one, with the nine
+        /// powers 40 to 48.</summary>
         public static void Store(byte number, string name, short alarm = 0, byte type = 1)
         {
             byte[] data = new byte[23];
@@ -101,7 +103,7 @@ namespace IxraTix.Tests
             data[10] = alarm == 0 ? (byte)255 : ClassSpecial.GetHighByte(alarm);
             data[11] = type;
             data[13] = number;
-            for (int i = 14; i < 23; i++) data[i] = 50;
+            for (int i = 14; i < 23; i++) data[i] = (byte)(26 + i);
             byte error = 0;
             ClassSpecial.USBDownloadProfile(ref error, data, name, "Preheat", "Soak", "Reflow");
             if (error != 0) throw new InvalidOperationException("the station did not store the profile");
