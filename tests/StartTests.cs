@@ -56,13 +56,10 @@ namespace IxraTix.Tests
         public void S2_S4_S5_TheFormOpenedAtTheStartEndsTheProgramWithItsExit(int product, int mode, string open, Type form, string exit)
         {
             Station.Use(product: product, mode: mode);
-            Form opened = null;
             Assert.True(Ui.RunProgram(
                 () => Ui.Open<StartForm>() != null && Ui.Get<Button>(Ui.Open<StartForm>(), "btnConnect").Visible,
                 Ui.ClickOn(typeof(StartForm), open),
-                () => (opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == form && f.Visible)) != null,
-                Ui.ClickOn(form, exit)), "the program did not end");
-            Assert.NotNull(opened);
+                Ui.ClickOn(form, exit)), "the form did not open, or its exit did not end the program");
         }
 
         [Fact]

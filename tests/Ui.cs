@@ -215,8 +215,8 @@ namespace IxraTix.Tests
         }
 
         /// <summary>Runs the program as its Main does, taking each step in turn from its message
-        /// loop until the step returns true. True when the program then ends by itself within
-        /// 20 s; else its loop is ended here (its main form may be gone, so the quit message is
+        /// loop until the step returns true. True when every step was taken and the program then
+        /// ended by itself within 20 s; else its loop is ended here (its main form may be gone, so the quit message is
         /// sent to no form) and false is returned.</summary>
         public static bool RunProgram(params Func<bool>[] steps)
         {
@@ -240,7 +240,7 @@ namespace IxraTix.Tests
                 timer.Start();
                 Application.Run(new StartForm());
             }
-            return !stuck;
+            return !stuck && step == steps.Length;
         }
 
         public static T Open<T>() where T : Form
