@@ -83,13 +83,14 @@ static void text_packet(const unsigned char *text)
     packet(p);
 }
 
-/* The heaters' power in percent, upper, lower and side, for the process state and stage. A
+/* The heaters' power in percent, upper, lower and side, for the process state and stage, as the
+   station echoes them: in a manual process the set powers, whether the heaters are on or off. A
    standard (leaded or lead-free) profile comes without powers: the station uses its own. */
 static void powers(int *u, int *l, int *s)
 {
     static const int standard[3] = { 60, 40, 80 };
     *u = *l = *s = 0;
-    if (state == MANUAL && heaters) { *u = power[0]; *l = power[1]; *s = power[2]; }
+    if (state == MANUAL) { *u = power[0]; *l = power[1]; *s = power[2]; }
     if (state == PROFILE && stage < 3)
     {
         if (product == 3) { *u = stage == 1 ? 60 : 80; *l = 0; *s = 0; return; }
@@ -116,6 +117,7 @@ static void advance(void)
         dt -= h;
         powers(&u, &l, &s);
         if (state == PROFILE && stage == 2 && temp[0] >= peak && product != 3) u = l = s = 0;
+        if (state == MANUAL && !heaters) u = l = s = 0;
         for (i = 0; i < 5; i++)
         {
             double gain = (0.02 * u + 0.025 * l + 0.012 * s) * (1 - 0.06 * i);

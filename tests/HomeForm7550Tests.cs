@@ -94,6 +94,12 @@ namespace IxraTix.Tests
             Assert.InRange(Ui.Get<short[]>(home, "TC1ReadingCel").Max(), (short)60, (short)80);
             Assert.Equal(0, Ui.Get<byte>(home, "HeatersState"));
             Assert.Equal(Ui.Get<string>(home, "strbtnHeatersState_Run"), Ui.Get<Button>(home, "btnHeatersState").Text);
+            short[] tc1 = Ui.Get<short[]>(home, "TC1ReadingCel");
+            for (int i = 0; i < 200 && tc1[Ui.Get<int>(home, "TimeIndex") - 1] >= 58; i++) Ui.Readings(home, 1);
+            Ui.Run(() => Ui.Click(home, "btnHeatersState"));
+            Ui.Readings(home, 4);
+            int last = Ui.Get<int>(home, "TimeIndex") - 1;
+            Assert.True(tc1[last] > tc1[last - 3], "Run Heaters heats again at the powers that were set");
         }
 
         [Fact]

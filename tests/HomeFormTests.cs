@@ -65,11 +65,16 @@ namespace IxraTix.Tests
             Ui.Call(home, "txtEditUHValue_Leave");
             Ui.Call(home, "txtEditLHValue_Leave");
             Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
-            Ui.Run(() => Ui.Click(home, "btnHeatersState"));
             Ui.Readings(home, 12);
             Assert.True(Ui.Get<int>(home, "TimeIndex") >= 12);
             short[] tc1 = Ui.Get<short[]>(home, "TC1ReadingCel");
             Assert.True(tc1[11] > tc1[0], "the heaters warm TC1");
+            Ui.Run(() => Ui.Click(home, "btnHeatersState"));
+            Ui.Readings(home, 4);
+            Ui.Run(() => Ui.Click(home, "btnHeatersState"));
+            Ui.Readings(home, 4);
+            int last = Ui.Get<int>(home, "TimeIndex") - 1;
+            Assert.True(tc1[last] > tc1[last - 3], "Run Heaters heats again at the powers that were set");
             Ui.Run(() => Ui.Click(home, "btnStopProcess"));
             Assert.Equal(0, Ui.Get<byte>(home, "RunningFlag"));
         }
