@@ -91,10 +91,10 @@ namespace IxraTix.Tests
             Assert.Equal(1, Ui.Get<byte>(home, "HeatersState"));
             Ui.Readings(home, 25);
             Assert.Equal(60, Ui.Get<short>(home, "ManualAlarmTempCel"));
-            Assert.InRange(Ui.Get<short[]>(home, "TC1ReadingCel").Max(), (short)60, (short)80);
+            short[] tc1 = Ui.Get<short[]>(home, "TC1ReadingCel");
+            Assert.InRange(tc1.Max(), (short)60, (short)80);
             Assert.Equal(0, Ui.Get<byte>(home, "HeatersState"));
             Assert.Equal(Ui.Get<string>(home, "strbtnHeatersState_Run"), Ui.Get<Button>(home, "btnHeatersState").Text);
-            short[] tc1 = Ui.Get<short[]>(home, "TC1ReadingCel");
             for (int i = 0; i < 200 && tc1[Ui.Get<int>(home, "TimeIndex") - 1] >= 58; i++) Ui.Readings(home, 1);
             Ui.Run(() => Ui.Click(home, "btnHeatersState"));
             Ui.Readings(home, 4);
