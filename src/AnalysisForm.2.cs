@@ -377,11 +377,12 @@ namespace IxraTix
 		}
 
 		/// <summary>
-		/// Each tick adds one subscription, which the mouse handler removes again after it updates
-		/// the cursor.
+		/// Each tick leaves exactly one subscription attached, which the mouse handler removes again
+		/// after it updates the cursor.
 		/// </summary>
 		private void mmTimerEvent_Tick(object sender, System.EventArgs e)
 		{
+			this.ChartViewer.MouseMove -= new MouseEventHandler(this.ChartViewer_MouseMove);
 			this.ChartViewer.MouseMove += new MouseEventHandler(this.ChartViewer_MouseMove);
 		}
 
@@ -433,6 +434,9 @@ namespace IxraTix
 				// Fraction of the way from TempPoint to TempPoint2, 0.93 in the example above. It
 				// is 0 when timeParam is a whole number.
 				Parameter1 = timeParam-TempPoint;
+				// From here on timeParam is only displayed, so it is shifted to the absolute run
+				// time that the x axis labels show.
+				timeParam += this.ProcessStartTime;
 
 				if(this.TC1Draw == 1)
 				{
