@@ -391,7 +391,7 @@ namespace IxraTix
             {
                 // int.Parse throws FormatException on text that is not a whole number. An empty
                 // box falls back to a step of 1 second, which is 4 samples.
-                num2 = int.Parse(this.txtDataStep.Text) * 4;
+                num2 = Math.Max(1, int.Parse(this.txtDataStep.Text)) * 4;
             }
             else
             {
@@ -436,7 +436,7 @@ namespace IxraTix
                     this.txtDataStartTime.Clear();
                     this.txtDataStartTime.Focus();
                 }
-                else if (num5 > this.ProcessTime)
+                else if (num5 >= this.ProcessTime)
                 {
                     MessageBox.Show(this.LanguagePack.MsgPkg[0x17], "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
                                     MessageBoxDefaultButton.Button1);
@@ -465,19 +465,18 @@ namespace IxraTix
                 double num14 = 0.0;
                 double num15 = 0.0;
                 double num16 = 0.0;
-                // Each maximum and minimum starts from the first reading of the run, index 0, not
-                // from the start of the chosen range. So the first reading always takes part in
-                // the shown extremes.
-                num7 = this.TC1ReadingCel[0];
-                num12 = this.TC1ReadingCel[0];
-                num8 = this.TC2ReadingCel[0];
-                num13 = this.TC2ReadingCel[0];
-                num9 = this.TC3ReadingCel[0];
-                num14 = this.TC3ReadingCel[0];
-                num10 = this.TC4ReadingCel[0];
-                num15 = this.TC4ReadingCel[0];
-                num11 = this.TC5ReadingCel[0];
-                num16 = this.TC5ReadingCel[0];
+                // Each maximum and minimum starts from the first reading of the chosen range,
+                // index num5.
+                num7 = this.TC1ReadingCel[num5];
+                num12 = this.TC1ReadingCel[num5];
+                num8 = this.TC2ReadingCel[num5];
+                num13 = this.TC2ReadingCel[num5];
+                num9 = this.TC3ReadingCel[num5];
+                num14 = this.TC3ReadingCel[num5];
+                num10 = this.TC4ReadingCel[num5];
+                num15 = this.TC4ReadingCel[num5];
+                num11 = this.TC5ReadingCel[num5];
+                num16 = this.TC5ReadingCel[num5];
                 // Only the sampled indexes are compared: start, start+step*4, and so on. Extremes
                 // that fall between steps are not seen.
                 for (int i = num5; i < num6; i += num2)
@@ -579,6 +578,7 @@ namespace IxraTix
                     }
                 }
                 this.DataView.Items.Clear();
+                this.DataView2.Items.Clear();
                 for (int j = num5; j < num6; j += num2)
                 {
                     // The first column is the time in seconds, with quarter-second precision. For
