@@ -220,8 +220,17 @@ namespace IxraTix
             openFileDialog.Title =  strDialogOpenTitle;
            if  (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                System.IO.FileStream file = new System.IO.FileStream(openFileDialog.FileName, System.IO.FileMode.Open);
+                System.IO.FileStream file = new System.IO.FileStream(openFileDialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 System.IO.BinaryReader dataFromFile = new System.IO.BinaryReader(file);
+                if (file.Length < 10)
+                {
+                    MessageBox.Show(strNoFW,
+                        "", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    dataFromFile.Close();
+                    file.Close();
+                    openFileDialog.Dispose();
+                    return;
+                }
                 
                 //byte deviceIDCode
                 byte deviceIDCode = dataFromFile.ReadByte();               
