@@ -440,6 +440,12 @@ namespace IxraTix
 				this.EditProfSoakTemp = Convert.ToInt16(this.txtEditSoakEndTemp.Text);
 				this.EditProfPeakTemp = Convert.ToInt16(this.txtEditPeakTemp.Text);
 				this.EditProfPeakTime = Convert.ToInt16(this.txtEditPeakTimeZone.Text);
+				if (this.txtEditPreheatingMsg.Text != "" && this.txtEditSoakingMsg.Text != "" && this.txtEditReflowMsg.Text != "")
+				{
+					this.EditPreheatMsg = this.txtEditPreheatingMsg.Text;
+					this.EditSoakMsg = this.txtEditSoakingMsg.Text;
+					this.EditReflowMsg = this.txtEditReflowMsg.Text;
+				}
 				if (this.EditProfType == 0)
 				{
 					// Each power box holds 0..100 after KeyUp clamping and Leave rounding, so it
