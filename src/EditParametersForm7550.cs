@@ -388,7 +388,7 @@ namespace IxraTix
             if (txtEditPreheatTemp.Text != "")
             {
                 int MinPreTemp = 0;
-                int MaxPreTemp = 0;
+                int MaxPreTemp = short.MaxValue;
 
                 if (Options.OptTempType == 0)
                 {
@@ -455,7 +455,7 @@ namespace IxraTix
             if (txtEditSoakEndTemp.Text != "")
             {
                 int MinSoakTemp = 0;
-                int MaxSoakTemp = 0;
+                int MaxSoakTemp = short.MaxValue;
 
                 if (Options.OptTempType == 0)
                 {
@@ -519,7 +519,7 @@ namespace IxraTix
             if (txtEditPeakTemp.Text != "")
             {
                 int MinPeakTemp = 0;
-                int MaxPeakTemp = 0;
+                int MaxPeakTemp = short.MaxValue;
 
                 if (Options.OptTempType == 0)
                 {
