@@ -480,10 +480,10 @@ namespace IxraTix
 		/// </summary>
 		private void txtEditUHValue_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if(txtEditUHValue.Text!="")
+			int i;
+			if(txtEditUHValue.Text!="" && int.TryParse(txtEditUHValue.Text, out i))
 			{
-				// int.Parse throws on pasted non-digits or on values beyond Int32 range.
-				int i = int.Parse(txtEditUHValue.Text);
+				// Pasted non-digits or values beyond Int32 range are left for Leave to restore.
 
 				if(i<0)
 				{
@@ -499,9 +499,9 @@ namespace IxraTix
 		}
 		private void txtEditLHValue_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if(txtEditLHValue.Text!="")
+			int i;
+			if(txtEditLHValue.Text!="" && int.TryParse(txtEditLHValue.Text, out i))
 			{
-				int i = int.Parse(txtEditLHValue.Text);
 
 				if(i<0)
 				{
@@ -517,9 +517,9 @@ namespace IxraTix
 		}
 		private void txtEditSHValue_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if(txtEditSHValue.Text!="")
+			int i;
+			if(txtEditSHValue.Text!="" && int.TryParse(txtEditSHValue.Text, out i))
 			{
-				int i = int.Parse(txtEditSHValue.Text);
 
 				if(i<0)
 				{
@@ -535,13 +535,14 @@ namespace IxraTix
 		}
 		/// <summary>
 		/// On leaving the box, the value is snapped to a step of five as the slider does and then
-		/// pushed to the slider. An empty box restores the last accepted value (OldUHValue).
+		/// pushed to the slider. An empty box, or pasted text that is not a number, restores the
+		/// last accepted value (OldUHValue).
 		/// </summary>
 		private void txtEditUHValue_Leave(object sender, System.EventArgs e)
 		{
-			if(txtEditUHValue.Text!="")
+			int i;
+			if(txtEditUHValue.Text!="" && int.TryParse(txtEditUHValue.Text, out i))
 			{
-				int i = int.Parse(txtEditUHValue.Text);
 				if((i-((Math.Abs(i/5)*5)))>=2.5)
 				{
 					i=(Math.Abs(i/5)*5) + 5;
@@ -565,9 +566,9 @@ namespace IxraTix
 		}
 		private void txtEditLHValue_Leave(object sender, System.EventArgs e)
 		{
-			if(txtEditLHValue.Text!="")
+			int i;
+			if(txtEditLHValue.Text!="" && int.TryParse(txtEditLHValue.Text, out i))
 			{
-				int i = int.Parse(txtEditLHValue.Text);
 				if((i-((Math.Abs(i/5)*5)))>=2.5)
 				{
 					i=(Math.Abs(i/5)*5) + 5;
@@ -589,9 +590,9 @@ namespace IxraTix
 		}
 		private void txtEditSHValue_Leave(object sender, System.EventArgs e)
 		{
-			if(txtEditSHValue.Text!="")
+			int i;
+			if(txtEditSHValue.Text!="" && int.TryParse(txtEditSHValue.Text, out i))
 			{
-				int i = int.Parse(txtEditSHValue.Text);
 				if((i-((Math.Abs(i/5)*5)))>=2.5)
 				{
 					i=(Math.Abs(i/5)*5) + 5;
