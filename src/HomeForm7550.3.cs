@@ -267,7 +267,7 @@ namespace IxraTix
                     ProcessType = 2;
                     // ProcessAlarmTempCel is always kept in Celsius (unit 0), whatever unit the
                     // profile was saved in.
-                    if (RunProfTempType == 0)
+                    if (RunProfTempType == 0 || RunProfAlarmTemp == 0)
                     {
                         ProcessAlarmTempCel = RunProfAlarmTemp;
                     }
@@ -553,15 +553,20 @@ namespace IxraTix
                 }
                 else
                 {
+                    short EnteredAlarmTemp;
+                    if (!short.TryParse(txtManualAlarmTempValue.Text, out EnteredAlarmTemp))
+                    {
+                        return;
+                    }
                     if (Options.OptTempType == 0)
                     {
-                        ManualAlarmTempCel = Convert.ToInt16(txtManualAlarmTempValue.Text);
+                        ManualAlarmTempCel = EnteredAlarmTemp;
                     }
                     else
                     {
                         // Entered Fahrenheit-side values are converted back so ManualAlarmTempCel
                         // stays in Celsius.
-                        ManualAlarmTempCel = ClassSpecial.TempConvert(Convert.ToInt16(txtManualAlarmTempValue.Text), 0);
+                        ManualAlarmTempCel = ClassSpecial.TempConvert(EnteredAlarmTemp, 0);
                     }
 
                 }
