@@ -348,7 +348,7 @@ namespace IxraTix
                     RetOptions.LanguageFlag = NewLanguageFlag;
                     SetLanguagePkg();
                 }
-                Options = ChildForm.Options;
+                Options = RetOptions;
             }
         }
 
