@@ -249,9 +249,15 @@ namespace IxraTix
 			if (txtProcessMaxTempValue.Text != "" && txtProcessTimeValue.Text != "")
 			{
 				// Stores the time in units of 1/240 minute (60 × 4), so 30 minutes becomes 7200.
-				// Above 136 minutes the product exceeds the short range and Convert.ToInt16 throws
-				// before anything is saved.
-				ProcessTime = Convert.ToInt16(short.Parse(txtProcessTimeValue.Text) * 60 * 4);
+				// A time whose product exceeds the short range is rejected before anything is
+				// saved.
+				int processMinutes;
+				if (!int.TryParse(txtProcessTimeValue.Text, out processMinutes) || processMinutes > short.MaxValue / 240)
+				{
+					MessageBox.Show(LanguagePack.MsgPkg[23], "", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+					return;
+				}
+				ProcessTime = Convert.ToInt16(processMinutes * 60 * 4);
 				if (cboxAutoRunFan.Checked)
 				{
 					Options.OptAutoRunFlag = 1;
@@ -345,7 +351,15 @@ namespace IxraTix
 				{
 					txtProcessTimeValue.Text = "1";
 				}
-				OldProcessTime = short.Parse(txtProcessTimeValue.Text);
+				short parsedTime;
+				if (short.TryParse(txtProcessTimeValue.Text, out parsedTime))
+				{
+					OldProcessTime = parsedTime;
+				}
+				else
+				{
+					txtProcessTimeValue.Text = OldProcessTime.ToString();
+				}
 			}
 			else
 			{
