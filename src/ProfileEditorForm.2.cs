@@ -226,6 +226,7 @@ namespace IxraTix
             {
                 // USBUpdateConnection reports the connection state through USBError, and a value
                 // of 1 takes the whole editor offline, which also stops this timer.
+                mmTimerLive.Stop();
                 MessageBox.Show("Error 0xC004 :" + LanguagePack.MsgPkg[6], "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ControlsOfflineProperties();
             }
