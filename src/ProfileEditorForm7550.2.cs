@@ -757,14 +757,16 @@ namespace IxraTix
 			}
 			unchecked
 			{
-				// Convert.ToInt16 accepts only values from -32768 to 32767.
-				if (Convert.ToInt16(txtEditPreheatTemp.Text) < num)
+				// Text that does not fit from -32768 to 32767 is treated as above the maximum.
+				short value;
+				bool parsed = short.TryParse(txtEditPreheatTemp.Text, out value);
+				if (parsed && value < num)
 				{
 					MessageBox.Show(LanguagePack.MsgPkg[35] + " " + num, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 					txtEditPreheatTemp.Clear();
 					txtEditPreheatTemp.Focus();
 				}
-				else if (Convert.ToInt16(txtEditPreheatTemp.Text) > num2)
+				else if (!parsed || value > num2)
 				{
 					MessageBox.Show(LanguagePack.MsgPkg[34] + " " + num2, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 					txtEditPreheatTemp.Clear();
