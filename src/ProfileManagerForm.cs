@@ -235,6 +235,8 @@ namespace IxraTix
             // and the form drops to the offline layout.
             if (USBError == 1)
             {
+                mmTimerLive.Stop();
+
                 // Error getting the status
                 MessageBox.Show("Error 0xC005 :" + LanguagePack.MsgPkg[6], "", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
 
