@@ -477,7 +477,7 @@ namespace IxraTix
                 }
                 else if (ProcessType == 6)
                 {
-                    if (Options.OptTempType == 0)
+                    if (Options.OptTempType == 0 || MassPeakAlarmTemp == 0)
                     {
                         ProcessAlarmTempCel = MassPeakAlarmTemp;
                     }

@@ -238,7 +238,7 @@ namespace IxraTix
 					ProcessType = 2;
 					// Temperature type 0 is Celsius. The alarm limit is always held in Celsius for
 					// the process, so other units are converted first.
-					if (RunProfTempType == 0)
+					if (RunProfTempType == 0 || RunProfAlarmTemp == 0)
 					{
 						ProcessAlarmTempCel = RunProfAlarmTemp;
 					}
@@ -575,7 +575,7 @@ namespace IxraTix
 				lblProfileSoakPwsValue.Text = "U" + RunSoakUHPw.ToString() + "-L" + RunSoakLHPw.ToString();
 				lblProfileReflowPwsValue.Text = "U" + RunReflowUHPw.ToString() + "-L" + RunReflowLHPw.ToString();
 				// The process alarm is kept in Celsius whatever unit the profile uses.
-				if (RunProfTempType == 0)
+				if (RunProfTempType == 0 || RunProfAlarmTemp == 0)
 				{
 					ProcessAlarmTempCel = RunProfAlarmTemp;
 				}

@@ -174,7 +174,7 @@ namespace IxraTix
 
                     ProcessType = 2;
 
-                    if (RunProfTempType == 0)
+                    if (RunProfTempType == 0 || RunProfAlarmTemp == 0)
                     {
                         ProcessAlarmTempCel = RunProfAlarmTemp;
                     }
