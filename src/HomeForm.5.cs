@@ -408,7 +408,7 @@ namespace IxraTix
                 }
                 // Options is replaced only after the scale and language steps, because those steps
                 // compare against the previous Options.
-                Options = SettingFrm.Options;
+                Options = OldOptions;
             }
         }
         /// <summary>

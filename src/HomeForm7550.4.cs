@@ -1153,7 +1153,7 @@ namespace IxraTix
 
 				}
 
-				this.Options = MainForm.Options;
+				this.Options = NewOption;
 
 			}
 		}
