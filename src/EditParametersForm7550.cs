@@ -293,6 +293,12 @@ namespace IxraTix
                 this.EditProfSoakTemp = Convert.ToInt16(txtEditSoakEndTemp.Text);
                 this.EditProfPeakTemp = Convert.ToInt16(txtEditPeakTemp.Text);
                 this.EditProfPeakTime = Convert.ToInt16(txtEditPeakTimeZone.Text);
+                if (txtEditPreheatingMsg.Text != "" && txtEditSoakingMsg.Text != "" && txtEditReflowMsg.Text != "")
+                {
+                    EditPreheatMsg = txtEditPreheatingMsg.Text;
+                    EditSoakMsg = txtEditSoakingMsg.Text;
+                    EditReflowMsg = txtEditReflowMsg.Text;
+                }
                 // Heater powers are read back only for profile type 0, matching the check above
                 // that requires those six boxes. For other types the incoming Edit*Pw values are
                 // left as they were.
