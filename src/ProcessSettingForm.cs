@@ -143,8 +143,8 @@ namespace IxraTix
 			// On link loss OkFlag is set to 0, so the caller treats the dialog as cancelled.
 			if (USBError == 1)
 			{
-				MessageBox.Show($"Error 0xC01C :{LanguagePack.MsgPkg[6]}", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 				mmTimerLive.Stop();
+				MessageBox.Show($"Error 0xC01C :{LanguagePack.MsgPkg[6]}", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 				OkFlag = 0;
 				Close();
 			}

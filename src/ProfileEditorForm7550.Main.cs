@@ -465,6 +465,7 @@ namespace IxraTix
             ClassSpecial.USBUpdateConnection(ref USBError);
             if (USBError == 1)
             {
+                mmTimerLive.Stop();
                 MessageBox.Show("Error 0xC004 :" + LanguagePack.MsgPkg[6], "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ControlsOfflineProperties();
             }
