@@ -738,10 +738,11 @@ namespace IxraTix
 				return;
 			}
 			int num = 0;
-			int num2 = 0;
+			int num2 = short.MaxValue;
 			// Limits come in the unit chosen in Options: the stored FrMinTemp and FrMaxTemp are
 			// used as they are for unit 0, and converted with TempConvert for the other unit. They
-			// are set only for profile type 0; otherwise both stay 0.
+			// are set only for profile type 0; otherwise the lower one stays 0 and there is no
+			// upper one.
 			if (Options.OptTempType == 0)
 			{
 				if (EditProfType == 0)

@@ -18,7 +18,7 @@ namespace IxraTix
                 int num2;
                 // Limits come from FrMinTemp and FrMaxTemp. When OptTempType is not 0 they go
                 // through TempConvert with mode 1 so they are in the unit the user types. Profile
-                // types other than 0 get 0 for both limits.
+                // types other than 0 get 0 and no upper limit.
                 if (Options.OptTempType == 0)
                 {
                     if (this.EditProfType == 0)
@@ -29,7 +29,7 @@ namespace IxraTix
                     else
                     {
                         num = 0;
-                        num2 = 0;
+                        num2 = short.MaxValue;
                     }
                 }
                 else if (this.EditProfType == 0)
@@ -40,18 +40,21 @@ namespace IxraTix
                 else
                 {
                     num = 0;
-                    num2 = 0;
+                    num2 = short.MaxValue;
                 }
                 // A range failure returns at once, so the ordering checks below never parse a box
                 // that was just cleared.
-                if (Convert.ToInt16(this.txtEditSoakEndTemp.Text) < num)
+                // Text that does not fit from -32768 to 32767 is treated as above the maximum.
+                short value;
+                bool parsed = short.TryParse(this.txtEditSoakEndTemp.Text, out value);
+                if (parsed && value < num)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[0x1c] + " " + num, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     this.txtEditSoakEndTemp.Clear();
                     this.txtEditSoakEndTemp.Focus();
                     return;
                 }
-                if (Convert.ToInt16(this.txtEditSoakEndTemp.Text) > num2)
+                if (!parsed || value > num2)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[0x1b] + " " + num2, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     this.txtEditSoakEndTemp.Clear();
@@ -100,7 +103,7 @@ namespace IxraTix
                     else
                     {
                         num = 0;
-                        num2 = 0;
+                        num2 = short.MaxValue;
                     }
                 }
                 else if (this.EditProfType == 0)
@@ -111,16 +114,19 @@ namespace IxraTix
                 else
                 {
                     num = 0;
-                    num2 = 0;
+                    num2 = short.MaxValue;
                 }
-                if (Convert.ToInt16(this.txtEditPeakTemp.Text) < num)
+                // Text that does not fit from -32768 to 32767 is treated as above the maximum.
+                short value;
+                bool parsed = short.TryParse(this.txtEditPeakTemp.Text, out value);
+                if (parsed && value < num)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[30] + " " + num, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     this.txtEditPeakTemp.Clear();
                     this.txtEditPeakTemp.Focus();
                     return;
                 }
-                if (Convert.ToInt16(this.txtEditPeakTemp.Text) > num2)
+                if (!parsed || value > num2)
                 {
                     MessageBox.Show(LanguagePack.MsgPkg[0x1f] + " " + num2, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     this.txtEditPeakTemp.Clear();
@@ -183,13 +189,16 @@ namespace IxraTix
                         num = ClassSpecial.TempConvert(60, 1);
                     }
                     int num2 = int.Parse(this.txtEditPeakTemp.Text);
-                    if (Convert.ToInt16(this.txtEditAlarmTemp.Text) < num)
+                    // Text that does not fit from -32768 to 32767 is treated as above the maximum.
+                    short value;
+                    bool parsed = short.TryParse(this.txtEditAlarmTemp.Text, out value);
+                    if (parsed && value < num)
                     {
                         MessageBox.Show(LanguagePack.MsgPkg[0x1d] + " " + num, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         this.txtEditAlarmTemp.Clear();
                         this.txtEditAlarmTemp.Focus();
                     }
-                    else if (Convert.ToInt16(this.txtEditAlarmTemp.Text) > num2)
+                    else if (!parsed || value > num2)
                     {
                         MessageBox.Show(LanguagePack.MsgPkg[0x21] + " " + num2, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         this.txtEditAlarmTemp.Clear();
