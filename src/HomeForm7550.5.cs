@@ -655,11 +655,11 @@ namespace IxraTix
 		/// </summary>
 		private void txtEditUHValue_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (!(txtEditUHValue.Text != ""))
+			int num;
+			if (!(txtEditUHValue.Text != "") || !int.TryParse(txtEditUHValue.Text, out num))
 			{
 				return;
 			}
-			int num = int.Parse(txtEditUHValue.Text);
 			if (num < 0)
 			{
 				txtEditUHValue.Text = "0";
@@ -674,11 +674,11 @@ namespace IxraTix
 
 		private void txtEditLHValue_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (!(txtEditLHValue.Text != ""))
+			int num;
+			if (!(txtEditLHValue.Text != "") || !int.TryParse(txtEditLHValue.Text, out num))
 			{
 				return;
 			}
-			int num = int.Parse(txtEditLHValue.Text);
 			if (num < 0)
 			{
 				txtEditLHValue.Text = "0";
@@ -693,13 +693,14 @@ namespace IxraTix
 
 		/// <summary>
 		/// On leave, rounds to the nearest 10 with halves going up, for example 65 to 70, and syncs
-		/// the slider. An empty box restores the last accepted value.
+		/// the slider. An empty box, or pasted text that is not a number, restores the last
+		/// accepted value.
 		/// </summary>
 		private void txtEditUHValue_Leave(object sender, EventArgs e)
 		{
-			if (txtEditUHValue.Text != "")
+			int num;
+			if (txtEditUHValue.Text != "" && int.TryParse(txtEditUHValue.Text, out num))
 			{
-				int num = int.Parse(txtEditUHValue.Text);
 				if (num - Math.Abs(num / 10) * 10 >= 5)
 				{
 					num = Math.Abs(num / 10) * 10 + 10;
@@ -721,9 +722,9 @@ namespace IxraTix
 
 		private void txtEditLHValue_Leave(object sender, EventArgs e)
 		{
-			if (txtEditLHValue.Text != "")
+			int num;
+			if (txtEditLHValue.Text != "" && int.TryParse(txtEditLHValue.Text, out num))
 			{
-				int num = int.Parse(txtEditLHValue.Text);
 				if (num - Math.Abs(num / 10) * 10 >= 5)
 				{
 					num = Math.Abs(num / 10) * 10 + 10;
