@@ -135,7 +135,7 @@ namespace IxraTix
 				byte FileReadError = 0;
 				try
 				{
-					TmpFileStream = new System.IO.FileStream(OpenDialog.FileName, System.IO.FileMode.Open);
+					TmpFileStream = new System.IO.FileStream(OpenDialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
 					TmpBinReader = new System.IO.BinaryReader(TmpFileStream);
 					RunProfName = TmpBinReader.ReadString();
 					RunProfPreTemp = TmpBinReader.ReadInt16();

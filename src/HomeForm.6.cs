@@ -29,7 +29,7 @@ namespace IxraTix
 
 				if (LoadDataOpenFileDialog.ShowDialog() == DialogResult.OK)
 				{
-					System.IO.FileStream LoadDataFile = new System.IO.FileStream(LoadDataOpenFileDialog.FileName, System.IO.FileMode.Open);
+					System.IO.FileStream LoadDataFile = new System.IO.FileStream(LoadDataOpenFileDialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
 					System.IO.BinaryReader LoadDataFileReader = new System.IO.BinaryReader(LoadDataFile);
 					int LoadDataProcessTime=0;
 					byte LoadDataProcessType=0;

@@ -370,7 +370,7 @@ namespace IxraTix
                 // little-endian Int16 values, the profile type byte, the temperature-unit byte,
                 // three length-prefixed messages, then nine power bytes. Any change must match the
                 // code that writes .jprof files.
-                using (FileStream stream = new FileStream(dialog.FileName, FileMode.Open))
+                using (FileStream stream = new FileStream(dialog.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 using (BinaryReader reader = new BinaryReader(stream))
                 {
                     short value = 0;

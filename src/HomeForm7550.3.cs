@@ -190,7 +190,7 @@ namespace IxraTix
                 byte ErrorRun = 0;
                 try
                 {
-                    FileStream ReadProfileFile1 = new FileStream(myOpenFile.FileName, FileMode.Open);
+                    FileStream ReadProfileFile1 = new FileStream(myOpenFile.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     BinaryReader ReadProfile1 = new BinaryReader(ReadProfileFile1);
 
 

@@ -316,7 +316,7 @@ namespace IxraTix
 				openFileDialog.Title = strDialogSaveLoadDataTitle;
 				if (openFileDialog.ShowDialog() == DialogResult.OK)
 				{
-					FileStream input = new FileStream(openFileDialog.FileName, FileMode.Open);
+					FileStream input = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 					BinaryReader binaryReader = new BinaryReader(input);
 					int num = 0;
 					byte processType = 0;

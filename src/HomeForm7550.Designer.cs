@@ -351,7 +351,7 @@ namespace IxraTix
 
                     try
                     {
-                        FileStream File = new FileStream(fileDialog.FileName, FileMode.Open);
+                        FileStream File = new FileStream(fileDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                         BinaryReader Reader = new BinaryReader(File);
                         short Tmper;
 

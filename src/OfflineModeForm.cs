@@ -166,7 +166,7 @@ namespace IxraTix
                 {
                     int i;
                     // load data from file
-                    FileStream inpstream = new FileStream(OpenDataDialog.FileName, FileMode.Open);
+                    FileStream inpstream = new FileStream(OpenDataDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     BinaryReader reader = new BinaryReader(inpstream);
                     {
                         int PTSize = 0;

@@ -835,7 +835,7 @@ namespace IxraTix
                     // Fields are read in a fixed order: name, five 16-bit values, type byte, unit
                     // byte, three message strings, and then nine power bytes. Any change here must
                     // match the order the file was written in.
-                    FileStream RFile = new FileStream(OpenProfileFile.FileName, FileMode.Open);
+                    FileStream RFile = new FileStream(OpenProfileFile.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     BinaryReader breader = new BinaryReader(RFile);
                     EditProfName = breader.ReadString();
                     EditProfPreTemp = breader.ReadInt16();

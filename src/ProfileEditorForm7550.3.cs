@@ -651,7 +651,7 @@ namespace IxraTix
                     // early, lands in the catch below. Fields assigned before the failure keep
                     // their new values. Only enabling the editor and SetEditProfileVar are
                     // skipped.
-                    FileStream input = new FileStream(dialog.FileName, FileMode.Open);
+                    FileStream input = new FileStream(dialog.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     BinaryReader reader = new BinaryReader(input);
                     // The read order is the file layout. It starts with a length-prefixed name and
                     // five Int16 values: preheat, soak, peak, peak time and alarm. Then come the
