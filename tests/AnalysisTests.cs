@@ -14,10 +14,10 @@ namespace IxraTix.Tests
             Ui.CloseAll();
         }
 
-        static AnalysisForm Analysis(int samples = 400)
+        static AnalysisForm Analysis(int samples = 400, byte threeThermo = 0)
         {
             OfflineModeForm offline = OfflineTests.Offline();
-            Ui.Run(() => Ui.Call(offline, "btnProcessAnalysis_Click"), Ui.File(Files.FiveTCRecording(Files.Ramp(samples), threeThermo: 0)));
+            Ui.Run(() => Ui.Call(offline, "btnProcessAnalysis_Click"), Ui.File(Files.FiveTCRecording(Files.Ramp(samples), threeThermo)));
             return Ui.Open<AnalysisForm>();
         }
 
@@ -36,6 +36,11 @@ namespace IxraTix.Tests
             Assert.Equal(50, Table(form).Items.Count);
             Assert.Equal("2", Table(form).Items[1].Text);
             Assert.Equal("33", Table(form).Items[1].SubItems[1].Text);
+            // A three-TC recording has its own table, which a new step fills afresh too.
+            form = Analysis(threeThermo: 1);
+            Ui.Get<TextBox>(form, "txtDataStep").Text = "2";
+            Ui.Call(form, "btnDataStepOk_Click");
+            Assert.Equal(50, Ui.Get<ListView>(form, "DataView2").Items.Count);
         }
 
         [Fact]
@@ -48,6 +53,7 @@ namespace IxraTix.Tests
             Ui.Call(form, "btnDataRangeOfTimeOk_Click");
             Assert.Equal(10, Table(form).Items.Count);
             Assert.Equal("10", Table(form).Items[0].Text);
+            Assert.Equal("65 ° C", Ui.Get<Label>(form, "lblDataTC1RangeMin").Text);
             Ui.Get<TextBox>(form, "txtDataStartTime").Text = "30";
             Ui.Run(() => Ui.Call(form, "btnDataRangeOfTimeOk_Click"));
             Assert.Equal(form.LanguagePack.MsgPkg[23], Ui.Messages.Last());

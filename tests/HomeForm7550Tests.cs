@@ -80,7 +80,11 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
             Start(home);
             Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
+            // Ticking the box empties it; Apply then waits for a temperature.
+            Ui.Get<CheckBox>(home, "cboxManualAlarm").Checked = false;
             Ui.Get<CheckBox>(home, "cboxManualAlarm").Checked = true;
+            Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
+            Assert.Equal(1, Ui.Get<byte>(home, "HeaterEditFlag"));
             Ui.Get<TextBox>(home, "txtManualAlarmTempValue").Text = "60";
             Ui.Get<TextBox>(home, "txtEditUHValue").Text = "100";
             Ui.Get<TextBox>(home, "txtEditLHValue").Text = "100";

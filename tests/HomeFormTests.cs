@@ -57,9 +57,21 @@ namespace IxraTix.Tests
         {
             HomeForm home = Station.Home<HomeForm>();
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
-            Start(home);
+            // A process time beyond what the station counts is refused and another is typed.
+            Ui.Run(() => Ui.Click(home, "btnStartProcess"), Ui.Dialog<ProcessSettingForm>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtProcessTimeValue").Text = "200";
+                Ui.Click(f, "btnOk");
+                Ui.Get<TextBox>(f, "txtProcessTimeValue").Text = "30";
+                Ui.Click(f, "btnOk");
+            }));
+            Assert.Contains(home.LanguagePack.MsgPkg[23], Ui.Messages);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
             Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
+            // Pasted text that is not a number gives back the last power.
+            Ui.Get<TextBox>(home, "txtEditUHValue").Text = "1a";
+            Ui.Call(home, "txtEditUHValue_Leave");
+            Assert.Equal(Ui.Get<int>(home, "OldUHValue").ToString(), Ui.Get<TextBox>(home, "txtEditUHValue").Text);
             Ui.Get<TextBox>(home, "txtEditUHValue").Text = "100";
             Ui.Get<TextBox>(home, "txtEditLHValue").Text = "100";
             Ui.Call(home, "txtEditUHValue_Leave");
@@ -85,7 +97,12 @@ namespace IxraTix.Tests
             HomeForm home = Station.Home<HomeForm>();
             Ui.Run(() => Ui.Call(home, "btnRunProfile_Click"), Ui.File(Profile("LF long peak", 185, 215, 270, 110, 0, 2, 0)));
             Assert.Equal("LF long peak", Ui.Get<string>(home, "RunProfName"));
-            Ui.Run(() => Ui.Click(home, "btnEditRunProfileParameters"), Ui.Dialog<EditParametersForm>(f => Ui.Click(f, "btnOk")));
+            Ui.Run(() => Ui.Click(home, "btnEditRunProfileParameters"), Ui.Dialog<EditParametersForm>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtEditReflowMsg").Text = "Cool";
+                Ui.Click(f, "btnOk");
+            }));
+            Assert.Equal("Cool", Ui.Get<string>(home, "RunReflowMsg"));
             Start(home);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
             Ui.Readings(home, 12);

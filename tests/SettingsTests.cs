@@ -115,12 +115,16 @@ namespace IxraTix.Tests
         }
 
         [Fact]
-        public void S4_FirmwareOfAnotherProductIsRefused()
+        public void S4_FirmwareOfAnotherProductAndAFileShorterThanItsHeaderAreRefused()
         {
             BootloaderForm form = Bootloader(0);
             Ui.Messages.Clear();
             Ui.Run(() => Ui.Call(form, "btnDownloadFirmware_Click"), Ui.File(Firmware(3, 3)));
             Assert.Equal(form.LanguagePack.MsgPkg[58], Ui.Messages.Single());
+            string shortFile = Ui.TempFile(".jfw");
+            File.WriteAllBytes(shortFile, new byte[4]);
+            Ui.Run(() => Ui.Call(form, "btnDownloadFirmware_Click"), Ui.File(shortFile));
+            Assert.Equal(Ui.Get<string>(form, "strNoFW"), Ui.Messages.Last());
         }
 
         [Fact]
