@@ -385,27 +385,26 @@ namespace IxraTix
         /// </summary>
         private void SetData()
         {
-            int num = 0;
-            int num2 = 4;
+            int error = 0;
+            int step = 4;
             if (this.txtDataStep.Text != "")
             {
                 // int.Parse throws FormatException on text that is not a whole number. An empty
                 // box falls back to a step of 1 second, which is 4 samples.
-                num2 = Math.Max(1, int.Parse(this.txtDataStep.Text)) * 4;
+                step = Math.Max(1, int.Parse(this.txtDataStep.Text)) * 4;
             }
             else
             {
                 this.txtDataStep.Text = "1";
             }
-            int num5 = 0;
-            int num6 = 0;
+            int startIndex = 0;
+            int endIndex = 0;
             if (this.cboxDataRangeOfTime.Checked)
             {
                 if ((this.txtDataStartTime.Text == "") || (this.txtDataEndTime.Text == ""))
                 {
-                    // num is the error flag. Once it is 1, the checks below and the list refresh
-                    // are skipped.
-                    num = 1;
+                    // Once error is 1, the checks below and the list refresh are skipped.
+                    error = 1;
                     MessageBox.Show(this.LanguagePack.MsgPkg[0x17], "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                 }
                 else
@@ -414,112 +413,111 @@ namespace IxraTix
                     // seconds: value*4. Scale index 1 means minutes: value*4 + value*4*59 =
                     // value*240. For example, 2 minutes gives 2*240 = 480, and 30 seconds gives
                     // 120.
-                    num5 = ((int.Parse(this.txtDataStartTime.Text) * 4) * 1) + ((int.Parse(this.txtDataStartTime.Text) * 4) * 0x3b) * this.comboxDataStartTimeScale.SelectedIndex;
-                    num6 = ((int.Parse(this.txtDataEndTime.Text) * 4) * 1) + ((int.Parse(this.txtDataEndTime.Text) * 4) * 0x3b) * this.comboxDataEndTimeScale.SelectedIndex;
+                    startIndex = ((int.Parse(this.txtDataStartTime.Text) * 4) * 1) + ((int.Parse(this.txtDataStartTime.Text) * 4) * 0x3b) * this.comboxDataStartTimeScale.SelectedIndex;
+                    endIndex = ((int.Parse(this.txtDataEndTime.Text) * 4) * 1) + ((int.Parse(this.txtDataEndTime.Text) * 4) * 0x3b) * this.comboxDataEndTimeScale.SelectedIndex;
                 }
             }
             else
             {
                 // Without a time range, the whole run is used, from index 0 up to ProcessTime
                 // (exclusive).
-                num5 = 0;
-                num6 = this.ProcessTime;
+                startIndex = 0;
+                endIndex = this.ProcessTime;
             }
-            if (num == 0)
+            if (error == 0)
             {
                 // The range must hold at least one sample. An equal or reversed start and end is
                 // rejected.
-                if (num5 >= num6)
+                if (startIndex >= endIndex)
                 {
                     MessageBox.Show(this.LanguagePack.MsgPkg[0x17], "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
-                    num = 1;
+                    error = 1;
                     this.txtDataStartTime.Clear();
                     this.txtDataStartTime.Focus();
                 }
-                else if (num5 >= this.ProcessTime)
+                else if (startIndex >= this.ProcessTime)
                 {
                     MessageBox.Show(this.LanguagePack.MsgPkg[0x17], "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
                                     MessageBoxDefaultButton.Button1);
-                    num = 1;
+                    error = 1;
                     this.txtDataStartTime.Clear();
                     this.txtDataStartTime.Focus();
                 }
-                else if (num6 > this.ProcessTime)
+                else if (endIndex > this.ProcessTime)
                 {
                     // An end past the recording is cut down to the last index. The box is then
                     // rewritten in its own scale, by dividing by 4 for seconds or 240 for minutes.
                     // Integer division drops any fraction: ProcessTime 500 in minutes shows as 2.
-                    num6 = this.ProcessTime;
-                    this.txtDataEndTime.Text = System.Convert.ToString((int)(num6 / ((4 * (this.comboxDataEndTimeScale.SelectedIndex * 0x3b)) + 4)));
+                    endIndex = this.ProcessTime;
+                    this.txtDataEndTime.Text = System.Convert.ToString((int)(endIndex / ((4 * (this.comboxDataEndTimeScale.SelectedIndex * 0x3b)) + 4)));
                 }
             }
-            if (num == 0)
+            if (error == 0)
             {
-                double num7 = 0.0;
-                double num8 = 0.0;
-                double num9 = 0.0;
-                double num10 = 0.0;
-                double num11 = 0.0;
-                double num12 = 0.0;
-                double num13 = 0.0;
-                double num14 = 0.0;
-                double num15 = 0.0;
-                double num16 = 0.0;
-                // Each maximum and minimum starts from the first reading of the chosen range,
-                // index num5.
-                num7 = this.TC1ReadingCel[num5];
-                num12 = this.TC1ReadingCel[num5];
-                num8 = this.TC2ReadingCel[num5];
-                num13 = this.TC2ReadingCel[num5];
-                num9 = this.TC3ReadingCel[num5];
-                num14 = this.TC3ReadingCel[num5];
-                num10 = this.TC4ReadingCel[num5];
-                num15 = this.TC4ReadingCel[num5];
-                num11 = this.TC5ReadingCel[num5];
-                num16 = this.TC5ReadingCel[num5];
+                double tc1Max = 0.0;
+                double tc2Max = 0.0;
+                double tc3Max = 0.0;
+                double tc4Max = 0.0;
+                double tc5Max = 0.0;
+                double tc1Min = 0.0;
+                double tc2Min = 0.0;
+                double tc3Min = 0.0;
+                double tc4Min = 0.0;
+                double tc5Min = 0.0;
+                // Each maximum and minimum starts from the first reading of the chosen range.
+                tc1Max = this.TC1ReadingCel[startIndex];
+                tc1Min = this.TC1ReadingCel[startIndex];
+                tc2Max = this.TC2ReadingCel[startIndex];
+                tc2Min = this.TC2ReadingCel[startIndex];
+                tc3Max = this.TC3ReadingCel[startIndex];
+                tc3Min = this.TC3ReadingCel[startIndex];
+                tc4Max = this.TC4ReadingCel[startIndex];
+                tc4Min = this.TC4ReadingCel[startIndex];
+                tc5Max = this.TC5ReadingCel[startIndex];
+                tc5Min = this.TC5ReadingCel[startIndex];
                 // Only the sampled indexes are compared: start, start+step*4, and so on. Extremes
                 // that fall between steps are not seen.
-                for (int i = num5; i < num6; i += num2)
+                for (int i = startIndex; i < endIndex; i += step)
                 {
-                    if (this.TC1ReadingCel[i] > num7)
+                    if (this.TC1ReadingCel[i] > tc1Max)
                     {
-                        num7 = this.TC1ReadingCel[i];
+                        tc1Max = this.TC1ReadingCel[i];
                     }
-                    if (this.TC1ReadingCel[i] < num12)
+                    if (this.TC1ReadingCel[i] < tc1Min)
                     {
-                        num12 = this.TC1ReadingCel[i];
+                        tc1Min = this.TC1ReadingCel[i];
                     }
-                    if (this.TC2ReadingCel[i] > num8)
+                    if (this.TC2ReadingCel[i] > tc2Max)
                     {
-                        num8 = this.TC2ReadingCel[i];
+                        tc2Max = this.TC2ReadingCel[i];
                     }
-                    if (this.TC2ReadingCel[i] < num13)
+                    if (this.TC2ReadingCel[i] < tc2Min)
                     {
-                        num13 = this.TC2ReadingCel[i];
+                        tc2Min = this.TC2ReadingCel[i];
                     }
-                    if (this.TC3ReadingCel[i] > num9)
+                    if (this.TC3ReadingCel[i] > tc3Max)
                     {
-                        num9 = this.TC3ReadingCel[i];
+                        tc3Max = this.TC3ReadingCel[i];
                     }
-                    if (this.TC3ReadingCel[i] < num14)
+                    if (this.TC3ReadingCel[i] < tc3Min)
                     {
-                        num14 = this.TC3ReadingCel[i];
+                        tc3Min = this.TC3ReadingCel[i];
                     }
-                    if (this.TC4ReadingCel[i] > num10)
+                    if (this.TC4ReadingCel[i] > tc4Max)
                     {
-                        num10 = this.TC4ReadingCel[i];
+                        tc4Max = this.TC4ReadingCel[i];
                     }
-                    if (this.TC4ReadingCel[i] < num15)
+                    if (this.TC4ReadingCel[i] < tc4Min)
                     {
-                        num15 = this.TC4ReadingCel[i];
+                        tc4Min = this.TC4ReadingCel[i];
                     }
-                    if (this.TC5ReadingCel[i] > num11)
+                    if (this.TC5ReadingCel[i] > tc5Max)
                     {
-                        num11 = this.TC5ReadingCel[i];
+                        tc5Max = this.TC5ReadingCel[i];
                     }
-                    if (this.TC5ReadingCel[i] < num16)
+                    if (this.TC5ReadingCel[i] < tc5Min)
                     {
-                        num16 = this.TC5ReadingCel[i];
+                        tc5Min = this.TC5ReadingCel[i];
                     }
                 }
                 // OptTempType 1 selects Fahrenheit. The Celsius value is first rounded to a short
@@ -527,59 +525,59 @@ namespace IxraTix
                 // outside the short range throw OverflowException.
                 if (this.Options.OptTempType == 1)
                 {
-                    this.lblDataTC1RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num7), 1).ToString() + " ° F";
-                    this.lblDataTC1RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num12), 1).ToString() + " ° F";
-                    this.lblDataTC2RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num8), 1).ToString() + " ° F";
-                    this.lblDataTC2RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num13), 1).ToString() + " ° F";
-                    this.lblDataTC3RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num9), 1).ToString() + " ° F";
-                    this.lblDataTC3RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num14), 1).ToString() + " ° F";
-                    this.lblDataTC4RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num10), 1).ToString() + " ° F";
-                    this.lblDataTC4RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num15), 1).ToString() + " ° F";
-                    this.lblDataTC5RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num11), 1).ToString() + " ° F";
-                    this.lblDataTC5RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(num16), 1).ToString() + " ° F";
+                    this.lblDataTC1RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc1Max), 1).ToString() + " ° F";
+                    this.lblDataTC1RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc1Min), 1).ToString() + " ° F";
+                    this.lblDataTC2RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc2Max), 1).ToString() + " ° F";
+                    this.lblDataTC2RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc2Min), 1).ToString() + " ° F";
+                    this.lblDataTC3RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc3Max), 1).ToString() + " ° F";
+                    this.lblDataTC3RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc3Min), 1).ToString() + " ° F";
+                    this.lblDataTC4RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc4Max), 1).ToString() + " ° F";
+                    this.lblDataTC4RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc4Min), 1).ToString() + " ° F";
+                    this.lblDataTC5RangeMax.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc5Max), 1).ToString() + " ° F";
+                    this.lblDataTC5RangeMin.Text = ClassSpecial.TempConvert(System.Convert.ToInt16(tc5Min), 1).ToString() + " ° F";
                 }
                 else
                 {
-                    this.lblDataTC1RangeMax.Text = System.Convert.ToInt16(num7).ToString() + " ° C";
-                    this.lblDataTC1RangeMin.Text = System.Convert.ToInt16(num12).ToString() + " ° C";
-                    this.lblDataTC2RangeMax.Text = System.Convert.ToInt16(num8).ToString() + " ° C";
-                    this.lblDataTC2RangeMin.Text = System.Convert.ToInt16(num13).ToString() + " ° C";
-                    this.lblDataTC3RangeMax.Text = System.Convert.ToInt16(num9).ToString() + " ° C";
-                    this.lblDataTC3RangeMin.Text = System.Convert.ToInt16(num14).ToString() + " ° C";
-                    this.lblDataTC4RangeMax.Text = System.Convert.ToInt16(num10).ToString() + " ° C";
-                    this.lblDataTC4RangeMin.Text = System.Convert.ToInt16(num15).ToString() + " ° C";
-                    this.lblDataTC5RangeMax.Text = System.Convert.ToInt16(num11).ToString() + " ° C";
-                    this.lblDataTC5RangeMin.Text = System.Convert.ToInt16(num16).ToString() + " ° C";
+                    this.lblDataTC1RangeMax.Text = System.Convert.ToInt16(tc1Max).ToString() + " ° C";
+                    this.lblDataTC1RangeMin.Text = System.Convert.ToInt16(tc1Min).ToString() + " ° C";
+                    this.lblDataTC2RangeMax.Text = System.Convert.ToInt16(tc2Max).ToString() + " ° C";
+                    this.lblDataTC2RangeMin.Text = System.Convert.ToInt16(tc2Min).ToString() + " ° C";
+                    this.lblDataTC3RangeMax.Text = System.Convert.ToInt16(tc3Max).ToString() + " ° C";
+                    this.lblDataTC3RangeMin.Text = System.Convert.ToInt16(tc3Min).ToString() + " ° C";
+                    this.lblDataTC4RangeMax.Text = System.Convert.ToInt16(tc4Max).ToString() + " ° C";
+                    this.lblDataTC4RangeMin.Text = System.Convert.ToInt16(tc4Min).ToString() + " ° C";
+                    this.lblDataTC5RangeMax.Text = System.Convert.ToInt16(tc5Max).ToString() + " ° C";
+                    this.lblDataTC5RangeMin.Text = System.Convert.ToInt16(tc5Min).ToString() + " ° C";
                 }
                 // DefaultMaxTemp is raised only when the step is 1 second, so every sample has
                 // been examined. It only ever grows, up to the highest maximum of the five
                 // sensors. It holds Celsius.
-                if (num2 == 4)
+                if (step == 4)
                 {
-                    if (num7 > this.DefaultMaxTemp)
+                    if (tc1Max > this.DefaultMaxTemp)
                     {
-                        this.DefaultMaxTemp = System.Convert.ToInt32(num7);
+                        this.DefaultMaxTemp = System.Convert.ToInt32(tc1Max);
                     }
-                    if (num8 > this.DefaultMaxTemp)
+                    if (tc2Max > this.DefaultMaxTemp)
                     {
-                        this.DefaultMaxTemp = System.Convert.ToInt32(num8);
+                        this.DefaultMaxTemp = System.Convert.ToInt32(tc2Max);
                     }
-                    if (num9 > this.DefaultMaxTemp)
+                    if (tc3Max > this.DefaultMaxTemp)
                     {
-                        this.DefaultMaxTemp = System.Convert.ToInt32(num9);
+                        this.DefaultMaxTemp = System.Convert.ToInt32(tc3Max);
                     }
-                    if (num10 > this.DefaultMaxTemp)
+                    if (tc4Max > this.DefaultMaxTemp)
                     {
-                        this.DefaultMaxTemp = System.Convert.ToInt32(num10);
+                        this.DefaultMaxTemp = System.Convert.ToInt32(tc4Max);
                     }
-                    if (num11 > this.DefaultMaxTemp)
+                    if (tc5Max > this.DefaultMaxTemp)
                     {
-                        this.DefaultMaxTemp = System.Convert.ToInt32(num11);
+                        this.DefaultMaxTemp = System.Convert.ToInt32(tc5Max);
                     }
                 }
                 this.DataView.Items.Clear();
                 this.DataView2.Items.Clear();
-                for (int j = num5; j < num6; j += num2)
+                for (int j = startIndex; j < endIndex; j += step)
                 {
                     // The first column is the time in seconds, with quarter-second precision. For
                     // example, index 10 shows 2.5.
