@@ -161,49 +161,46 @@ namespace IxraTix
 
 		private void SetLanguagePkg()
 		{
-			int num = 0;
-			Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++];
-			strcomboxTimeScaleType_Auto = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++];
-			strcomboxTimeScaleType_Fixed = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++];
+			int i = 0;
+			Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++];
+			strcomboxTimeScaleType_Auto = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++];
+			strcomboxTimeScaleType_Fixed = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++];
 			btnOk.Text = LanguagePack.LanPkg[0];
 			btnCancel.Text = LanguagePack.LanPkg[1];
 			lblMin.Text = "Min";
-			lblProcessMaxTemp.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++] + " :";
-			lblProcessSettings.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++];
+			lblProcessMaxTemp.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++] + " :";
+			lblProcessSettings.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++];
 			// Both branches use two language entries, which keeps the later indices aligned.
 			// Process type 6 skips the first of the two and takes the second as its time label.
 			if (ProcessType != 6)
 			{
-				lblProcessTime.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++] + " :";
-				num++;
+				lblProcessTime.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++] + " :";
+				i++;
 			}
 			else
 			{
-				num++;
-				lblProcessTime.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++] + " :";
+				i++;
+				lblProcessTime.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++] + " :";
 			}
 			if (Options.OptTempType != 0)
 			{
-				Label label = lblSafetyTemp;
-				string[] obj = new string[5] { LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++], " : ", null, null, null };
+				string[] obj = new string[5] { LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++], " : ", null, null, null };
 				obj[2] = ClassSpecial.TempConvert(SafetyTemp, 1).ToString();
 				obj[3] = " ";
 				obj[4] = TempChar;
-				label.Text = string.Concat(obj);
+				lblSafetyTemp.Text = string.Concat(obj);
 			}
 			else
 			{
-				Label label2 = lblSafetyTemp;
-				string[] obj2 = new string[5] { LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++], " : ", null, null, null };
-				short num2 = SafetyTemp;
-				obj2[2] = num2.ToString();
+				string[] obj2 = new string[5] { LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++], " : ", null, null, null };
+				obj2[2] = SafetyTemp.ToString();
 				obj2[3] = " ";
 				obj2[4] = TempChar;
-				label2.Text = string.Concat(obj2);
+				lblSafetyTemp.Text = string.Concat(obj2);
 			}
 			lblTempChar1.Text = TempChar;
-			lblTimeScaleType.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++] + " :";
-			cboxAutoRunFan.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + num++];
+			lblTimeScaleType.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++] + " :";
+			cboxAutoRunFan.Text = LanguagePack.LanPkg[LanguagePack.ProcessSettingFormIndex + i++];
 			// Index 0 is Fixed and index 1 is Auto, which is what comboxTimeScaleType_TextChanged
 			// maps to flag 0 or 1.
 			comboxTimeScaleType.Items.Insert(0, strcomboxTimeScaleType_Fixed);
