@@ -318,22 +318,22 @@ namespace IxraTix
 				{
 					FileStream input = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 					BinaryReader binaryReader = new BinaryReader(input);
-					int num = 0;
+					int processTime = 0;
 					byte processType = 0;
-					num = binaryReader.ReadInt32();
+					processTime = binaryReader.ReadInt32();
 					processType = Convert.ToByte(binaryReader.ReadInt32());
-					int num2 = binaryReader.ReadInt32();
-					int num3 = binaryReader.ReadInt32();
+					int layout = binaryReader.ReadInt32();
+					int maxTemp = binaryReader.ReadInt32();
 					// A layout marker of 1 means a single temperature channel. For example, with
 					// 300 samples the file holds a 16-byte header, 2400 bytes of doubles and, for
 					// process type 0, 900 power and mode bytes.
-					if (num2 == 1)
+					if (layout == 1)
 					{
-						double[] array = new double[num];
-						byte[] array2 = new byte[num];
-						byte[] array3 = new byte[num];
-						byte[] array4 = new byte[num];
-						for (int i = 0; i < num; i++)
+						double[] array = new double[processTime];
+						byte[] array2 = new byte[processTime];
+						byte[] array3 = new byte[processTime];
+						byte[] array4 = new byte[processTime];
+						for (int i = 0; i < processTime; i++)
 						{
 							array[i] = binaryReader.ReadDouble();
 						}
@@ -341,7 +341,7 @@ namespace IxraTix
 						// those arrays stay all zero.
 						if (processType == 0)
 						{
-							for (int j = 0; j < num; j++)
+							for (int j = 0; j < processTime; j++)
 							{
 								array2[j] = binaryReader.ReadByte();
 								array3[j] = binaryReader.ReadByte();
@@ -351,7 +351,7 @@ namespace IxraTix
 						MessageBox.Show(LanguagePack.MsgPkg[1], "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 						AnalysisForm7550 analysisForm = new AnalysisForm7550();
 						analysisForm.Options = Options;
-						analysisForm.ProcessTime = num;
+						analysisForm.ProcessTime = processTime;
 						analysisForm.IntializeArraies();
 						analysisForm.LanguagePack = LanguagePack;
 						analysisForm.TC1ReadingCel = array;
@@ -362,11 +362,11 @@ namespace IxraTix
 						// is displayed.
 						if (Options.OptTempType == 0)
 						{
-							analysisForm.DefaultMaxTemp = num3;
+							analysisForm.DefaultMaxTemp = maxTemp;
 						}
 						else
 						{
-							analysisForm.DefaultMaxTemp = ClassSpecial.TempConvert(Convert.ToInt16(num3), 1);
+							analysisForm.DefaultMaxTemp = ClassSpecial.TempConvert(Convert.ToInt16(maxTemp), 1);
 						}
 						analysisForm.ProcessType = processType;
 						analysisForm.FileName = Path.GetFileName(openFileDialog.FileName);
@@ -377,17 +377,17 @@ namespace IxraTix
 						binaryReader.Close();
 						input.Close();
 					}
-					else if (num2 == num)
+					else if (layout == processTime)
 					{
-						double[] array5 = new double[num];
-						double[] array6 = new double[num];
-						double[] array7 = new double[num];
-						double[] array8 = new double[num];
-						double[] array9 = new double[num];
-						byte[] array10 = new byte[num];
-						byte[] array11 = new byte[num];
-						byte[] array12 = new byte[num];
-						for (int k = 0; k < num; k++)
+						double[] array5 = new double[processTime];
+						double[] array6 = new double[processTime];
+						double[] array7 = new double[processTime];
+						double[] array8 = new double[processTime];
+						double[] array9 = new double[processTime];
+						byte[] array10 = new byte[processTime];
+						byte[] array11 = new byte[processTime];
+						byte[] array12 = new byte[processTime];
+						for (int k = 0; k < processTime; k++)
 						{
 							array5[k] = binaryReader.ReadDouble();
 							array6[k] = binaryReader.ReadDouble();
@@ -397,7 +397,7 @@ namespace IxraTix
 						}
 						if (processType == 0)
 						{
-							for (int l = 0; l < num; l++)
+							for (int l = 0; l < processTime; l++)
 							{
 								array10[l] = binaryReader.ReadByte();
 								array11[l] = binaryReader.ReadByte();
@@ -407,7 +407,7 @@ namespace IxraTix
 						MessageBox.Show(LanguagePack.MsgPkg[1], "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 						AnalysisForm analysisForm2 = new AnalysisForm();
 						analysisForm2.Options = Options;
-						analysisForm2.ProcessTime = num;
+						analysisForm2.ProcessTime = processTime;
 						analysisForm2.IntializeArraies();
 						analysisForm2.LanguagePack = LanguagePack;
 						analysisForm2.TC1ReadingCel = array5;
@@ -421,11 +421,11 @@ namespace IxraTix
 						analysisForm2.ThreeThermo = binaryReader.ReadByte();
 						if (Options.OptTempType == 0)
 						{
-							analysisForm2.DefaultMaxTemp = num3;
+							analysisForm2.DefaultMaxTemp = maxTemp;
 						}
 						else
 						{
-							analysisForm2.DefaultMaxTemp = ClassSpecial.TempConvert(Convert.ToInt16(num3), 1);
+							analysisForm2.DefaultMaxTemp = ClassSpecial.TempConvert(Convert.ToInt16(maxTemp), 1);
 						}
 						analysisForm2.ProcessType = processType;
 						analysisForm2.FileName = Path.GetFileName(openFileDialog.FileName);
@@ -591,35 +591,35 @@ namespace IxraTix
 		/// </summary>
 		private void sliderEditUHValue_Scroll(object sender, ScrollEventArgs e)
 		{
-			int num = sliderEditUHValue.Value;
-			if (num - Math.Abs(num / 10) * 10 >= 5)
+			int power = sliderEditUHValue.Value;
+			if (power - Math.Abs(power / 10) * 10 >= 5)
 			{
-				num = Math.Abs(num / 10) * 10 + 10;
+				power = Math.Abs(power / 10) * 10 + 10;
 			}
 			else
 			{
-				num = Math.Abs(num / 5) * 5;
+				power = Math.Abs(power / 5) * 5;
 			}
-			sliderEditUHValue.Value = num;
-			txtEditUHValue.Text = num.ToString();
+			sliderEditUHValue.Value = power;
+			txtEditUHValue.Text = power.ToString();
 			// Remembered so that an emptied text box can be restored on leave.
-			OldUHValue = num;
+			OldUHValue = power;
 		}
 
 		private void sliderEditLHValue_Scroll(object sender, ScrollEventArgs e)
 		{
-			int num = sliderEditLHValue.Value;
-			if (num - Math.Abs(num / 10) * 10 >= 5)
+			int power = sliderEditLHValue.Value;
+			if (power - Math.Abs(power / 10) * 10 >= 5)
 			{
-				num = Math.Abs(num / 10) * 10 + 10;
+				power = Math.Abs(power / 10) * 10 + 10;
 			}
 			else
 			{
-				num = Math.Abs(num / 10) * 10;
+				power = Math.Abs(power / 10) * 10;
 			}
-			sliderEditLHValue.Value = num;
-			txtEditLHValue.Text = num.ToString();
-			OldLHValue = num;
+			sliderEditLHValue.Value = power;
+			txtEditLHValue.Text = power.ToString();
+			OldLHValue = power;
 		}
 
 		/// <summary>
@@ -655,39 +655,39 @@ namespace IxraTix
 		/// </summary>
 		private void txtEditUHValue_KeyUp(object sender, KeyEventArgs e)
 		{
-			int num;
-			if (!(txtEditUHValue.Text != "") || !int.TryParse(txtEditUHValue.Text, out num))
+			int power;
+			if (!(txtEditUHValue.Text != "") || !int.TryParse(txtEditUHValue.Text, out power))
 			{
 				return;
 			}
-			if (num < 0)
+			if (power < 0)
 			{
 				txtEditUHValue.Text = "0";
-				num = 0;
+				power = 0;
 			}
-			else if (num > 100)
+			else if (power > 100)
 			{
 				txtEditUHValue.Text = "100";
-				num = 100;
+				power = 100;
 			}
 		}
 
 		private void txtEditLHValue_KeyUp(object sender, KeyEventArgs e)
 		{
-			int num;
-			if (!(txtEditLHValue.Text != "") || !int.TryParse(txtEditLHValue.Text, out num))
+			int power;
+			if (!(txtEditLHValue.Text != "") || !int.TryParse(txtEditLHValue.Text, out power))
 			{
 				return;
 			}
-			if (num < 0)
+			if (power < 0)
 			{
 				txtEditLHValue.Text = "0";
-				num = 0;
+				power = 0;
 			}
-			else if (num > 100)
+			else if (power > 100)
 			{
 				txtEditLHValue.Text = "100";
-				num = 100;
+				power = 100;
 			}
 		}
 
@@ -698,20 +698,20 @@ namespace IxraTix
 		/// </summary>
 		private void txtEditUHValue_Leave(object sender, EventArgs e)
 		{
-			int num;
-			if (txtEditUHValue.Text != "" && int.TryParse(txtEditUHValue.Text, out num))
+			int power;
+			if (txtEditUHValue.Text != "" && int.TryParse(txtEditUHValue.Text, out power))
 			{
-				if (num - Math.Abs(num / 10) * 10 >= 5)
+				if (power - Math.Abs(power / 10) * 10 >= 5)
 				{
-					num = Math.Abs(num / 10) * 10 + 10;
+					power = Math.Abs(power / 10) * 10 + 10;
 				}
 				else
 				{
-					num = Math.Abs(num / 10) * 10;
+					power = Math.Abs(power / 10) * 10;
 				}
-				txtEditUHValue.Text = num.ToString();
-				sliderEditUHValue.Value = num;
-				OldUHValue = num;
+				txtEditUHValue.Text = power.ToString();
+				sliderEditUHValue.Value = power;
+				OldUHValue = power;
 			}
 			else
 			{
@@ -722,20 +722,20 @@ namespace IxraTix
 
 		private void txtEditLHValue_Leave(object sender, EventArgs e)
 		{
-			int num;
-			if (txtEditLHValue.Text != "" && int.TryParse(txtEditLHValue.Text, out num))
+			int power;
+			if (txtEditLHValue.Text != "" && int.TryParse(txtEditLHValue.Text, out power))
 			{
-				if (num - Math.Abs(num / 10) * 10 >= 5)
+				if (power - Math.Abs(power / 10) * 10 >= 5)
 				{
-					num = Math.Abs(num / 10) * 10 + 10;
+					power = Math.Abs(power / 10) * 10 + 10;
 				}
 				else
 				{
-					num = Math.Abs(num / 10) * 10;
+					power = Math.Abs(power / 10) * 10;
 				}
-				txtEditLHValue.Text = num.ToString();
-				sliderEditLHValue.Value = num;
-				OldLHValue = num;
+				txtEditLHValue.Text = power.ToString();
+				sliderEditLHValue.Value = power;
+				OldLHValue = power;
 			}
 			else
 			{

@@ -14,8 +14,8 @@ namespace IxraTix
             // box and puts focus back in it.
             if (this.txtEditSoakEndTemp.Text != "")
             {
-                int num;
-                int num2;
+                int minTemp;
+                int maxTemp;
                 // Limits come from FrMinTemp and FrMaxTemp. When OptTempType is not 0 they go
                 // through TempConvert with mode 1 so they are in the unit the user types. Profile
                 // types other than 0 get 0 and no upper limit.
@@ -23,40 +23,40 @@ namespace IxraTix
                 {
                     if (this.EditProfType == 0)
                     {
-                        num = FrMinTemp;
-                        num2 = FrMaxTemp;
+                        minTemp = FrMinTemp;
+                        maxTemp = FrMaxTemp;
                     }
                     else
                     {
-                        num = 0;
-                        num2 = short.MaxValue;
+                        minTemp = 0;
+                        maxTemp = short.MaxValue;
                     }
                 }
                 else if (this.EditProfType == 0)
                 {
-                    num = ClassSpecial.TempConvert(FrMinTemp, 1);
-                    num2 = ClassSpecial.TempConvert(FrMaxTemp, 1);
+                    minTemp = ClassSpecial.TempConvert(FrMinTemp, 1);
+                    maxTemp = ClassSpecial.TempConvert(FrMaxTemp, 1);
                 }
                 else
                 {
-                    num = 0;
-                    num2 = short.MaxValue;
+                    minTemp = 0;
+                    maxTemp = short.MaxValue;
                 }
                 // A range failure returns at once, so the ordering checks below never parse a box
                 // that was just cleared.
                 // Text that does not fit from -32768 to 32767 is treated as above the maximum.
                 short value;
                 bool parsed = short.TryParse(this.txtEditSoakEndTemp.Text, out value);
-                if (parsed && value < num)
+                if (parsed && value < minTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[0x1c] + " " + num, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[0x1c] + " " + minTemp, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     this.txtEditSoakEndTemp.Clear();
                     this.txtEditSoakEndTemp.Focus();
                     return;
                 }
-                if (!parsed || value > num2)
+                if (!parsed || value > maxTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[0x1b] + " " + num2, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[0x1b] + " " + maxTemp, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     this.txtEditSoakEndTemp.Clear();
                     this.txtEditSoakEndTemp.Focus();
                     return;
@@ -91,44 +91,44 @@ namespace IxraTix
         {
             if (this.txtEditPeakTemp.Text != "")
             {
-                int num;
-                int num2;
+                int minTemp;
+                int maxTemp;
                 if (Options.OptTempType == 0)
                 {
                     if (this.EditProfType == 0)
                     {
-                        num = FrMinTemp;
-                        num2 = FrMaxTemp;
+                        minTemp = FrMinTemp;
+                        maxTemp = FrMaxTemp;
                     }
                     else
                     {
-                        num = 0;
-                        num2 = short.MaxValue;
+                        minTemp = 0;
+                        maxTemp = short.MaxValue;
                     }
                 }
                 else if (this.EditProfType == 0)
                 {
-                    num = ClassSpecial.TempConvert(FrMinTemp, 1);
-                    num2 = ClassSpecial.TempConvert(FrMaxTemp, 1);
+                    minTemp = ClassSpecial.TempConvert(FrMinTemp, 1);
+                    maxTemp = ClassSpecial.TempConvert(FrMaxTemp, 1);
                 }
                 else
                 {
-                    num = 0;
-                    num2 = short.MaxValue;
+                    minTemp = 0;
+                    maxTemp = short.MaxValue;
                 }
                 // Text that does not fit from -32768 to 32767 is treated as above the maximum.
                 short value;
                 bool parsed = short.TryParse(this.txtEditPeakTemp.Text, out value);
-                if (parsed && value < num)
+                if (parsed && value < minTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[30] + " " + num, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[30] + " " + minTemp, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     this.txtEditPeakTemp.Clear();
                     this.txtEditPeakTemp.Focus();
                     return;
                 }
-                if (!parsed || value > num2)
+                if (!parsed || value > maxTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[0x1f] + " " + num2, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[0x1f] + " " + maxTemp, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     this.txtEditPeakTemp.Clear();
                     this.txtEditPeakTemp.Focus();
                     return;
@@ -177,30 +177,30 @@ namespace IxraTix
             {
                 if (this.txtEditPeakTemp.Text != "")
                 {
-                    int num;
+                    int minAlarm;
                     // The floor is 60 in the unit used when OptTempType is 0, and is converted
                     // with TempConvert otherwise.
                     if (Options.OptTempType == 0)
                     {
-                        num = 60;
+                        minAlarm = 60;
                     }
                     else
                     {
-                        num = ClassSpecial.TempConvert(60, 1);
+                        minAlarm = ClassSpecial.TempConvert(60, 1);
                     }
-                    int num2 = int.Parse(this.txtEditPeakTemp.Text);
+                    int peakTemp = int.Parse(this.txtEditPeakTemp.Text);
                     // Text that does not fit from -32768 to 32767 is treated as above the maximum.
                     short value;
                     bool parsed = short.TryParse(this.txtEditAlarmTemp.Text, out value);
-                    if (parsed && value < num)
+                    if (parsed && value < minAlarm)
                     {
-                        MessageBox.Show(LanguagePack.MsgPkg[0x1d] + " " + num, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                        MessageBox.Show(LanguagePack.MsgPkg[0x1d] + " " + minAlarm, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         this.txtEditAlarmTemp.Clear();
                         this.txtEditAlarmTemp.Focus();
                     }
-                    else if (!parsed || value > num2)
+                    else if (!parsed || value > peakTemp)
                     {
-                        MessageBox.Show(LanguagePack.MsgPkg[0x21] + " " + num2, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                        MessageBox.Show(LanguagePack.MsgPkg[0x21] + " " + peakTemp, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         this.txtEditAlarmTemp.Clear();
                         this.txtEditAlarmTemp.Focus();
                     }
@@ -218,95 +218,95 @@ namespace IxraTix
 
         private void sliderEditUH1_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderEditUH1.Value;
+            int power = this.sliderEditUH1.Value;
             // Rounds to the nearest multiple of 10, with a remainder of 5 rounding up: 44 gives
             // 40, 45 gives 50, 97 gives 100. Writing the result back to the slider makes the thumb
             // jump to that step, and the text box mirrors it.
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderEditUH1.Value = num;
-            this.txtEditUH1.Text = num.ToString();
+            this.sliderEditUH1.Value = power;
+            this.txtEditUH1.Text = power.ToString();
         }
 
         private void sliderEditLH1_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderEditLH1.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderEditLH1.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderEditLH1.Value = num;
-            this.txtEditLH1.Text = num.ToString();
+            this.sliderEditLH1.Value = power;
+            this.txtEditLH1.Text = power.ToString();
         }
 
         private void sliderEditUH2_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderEditUH2.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderEditUH2.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderEditUH2.Value = num;
-            this.txtEditUH2.Text = num.ToString();
+            this.sliderEditUH2.Value = power;
+            this.txtEditUH2.Text = power.ToString();
         }
 
         private void sliderEditLH2_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderEditLH2.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderEditLH2.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderEditLH2.Value = num;
-            this.txtEditLH2.Text = num.ToString();
+            this.sliderEditLH2.Value = power;
+            this.txtEditLH2.Text = power.ToString();
         }
 
         private void sliderEditUH3_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderEditUH3.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderEditUH3.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderEditUH3.Value = num;
-            this.txtEditUH3.Text = num.ToString();
+            this.sliderEditUH3.Value = power;
+            this.txtEditUH3.Text = power.ToString();
         }
 
         private void sliderEditLH3_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderEditLH3.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderEditLH3.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderEditLH3.Value = num;
-            this.txtEditLH3.Text = num.ToString();
+            this.sliderEditLH3.Value = power;
+            this.txtEditLH3.Text = power.ToString();
         }
 
         private void txtEditUH1_KeyPress(object sender, KeyPressEventArgs e)
@@ -389,16 +389,16 @@ namespace IxraTix
             {
                 // Clamps while typing, so entering 150 turns the text into 100 before Leave rounds
                 // it.
-                int num = int.Parse(this.txtEditUH1.Text);
-                if (num < 0)
+                int power = int.Parse(this.txtEditUH1.Text);
+                if (power < 0)
                 {
                     this.txtEditUH1.Text = "0";
-                    num = 0;
+                    power = 0;
                 }
-                else if (num > 100)
+                else if (power > 100)
                 {
                     this.txtEditUH1.Text = "100";
-                    num = 100;
+                    power = 100;
                 }
             }
         }
@@ -407,16 +407,16 @@ namespace IxraTix
         {
             if (this.txtEditLH1.Text != "")
             {
-                int num = int.Parse(this.txtEditLH1.Text);
-                if (num < 0)
+                int power = int.Parse(this.txtEditLH1.Text);
+                if (power < 0)
                 {
                     this.txtEditLH1.Text = "0";
-                    num = 0;
+                    power = 0;
                 }
-                else if (num > 100)
+                else if (power > 100)
                 {
                     this.txtEditLH1.Text = "100";
-                    num = 100;
+                    power = 100;
                 }
             }
         }
@@ -425,16 +425,16 @@ namespace IxraTix
         {
             if (this.txtEditUH2.Text != "")
             {
-                int num = int.Parse(this.txtEditUH2.Text);
-                if (num < 0)
+                int power = int.Parse(this.txtEditUH2.Text);
+                if (power < 0)
                 {
                     this.txtEditUH2.Text = "0";
-                    num = 0;
+                    power = 0;
                 }
-                else if (num > 100)
+                else if (power > 100)
                 {
                     this.txtEditUH2.Text = "100";
-                    num = 100;
+                    power = 100;
                 }
             }
         }
@@ -443,16 +443,16 @@ namespace IxraTix
         {
             if (this.txtEditUH3.Text != "")
             {
-                int num = int.Parse(this.txtEditUH3.Text);
-                if (num < 0)
+                int power = int.Parse(this.txtEditUH3.Text);
+                if (power < 0)
                 {
                     this.txtEditUH3.Text = "0";
-                    num = 0;
+                    power = 0;
                 }
-                else if (num > 100)
+                else if (power > 100)
                 {
                     this.txtEditUH3.Text = "100";
-                    num = 100;
+                    power = 100;
                 }
             }
         }
@@ -461,16 +461,16 @@ namespace IxraTix
         {
             if (this.txtEditLH2.Text != "")
             {
-                int num = int.Parse(this.txtEditLH2.Text);
-                if (num < 0)
+                int power = int.Parse(this.txtEditLH2.Text);
+                if (power < 0)
                 {
                     this.txtEditLH2.Text = "0";
-                    num = 0;
+                    power = 0;
                 }
-                else if (num > 100)
+                else if (power > 100)
                 {
                     this.txtEditLH2.Text = "100";
-                    num = 100;
+                    power = 100;
                 }
             }
         }
@@ -479,16 +479,16 @@ namespace IxraTix
         {
             if (this.txtEditLH3.Text != "")
             {
-                int num = int.Parse(this.txtEditLH3.Text);
-                if (num < 0)
+                int power = int.Parse(this.txtEditLH3.Text);
+                if (power < 0)
                 {
                     this.txtEditLH3.Text = "0";
-                    num = 0;
+                    power = 0;
                 }
-                else if (num > 100)
+                else if (power > 100)
                 {
                     this.txtEditLH3.Text = "100";
-                    num = 100;
+                    power = 100;
                 }
             }
         }
@@ -497,20 +497,20 @@ namespace IxraTix
         {
             if (this.txtEditUH1.Text != "")
             {
-                int num = int.Parse(this.txtEditUH1.Text);
+                int power = int.Parse(this.txtEditUH1.Text);
                 // Same rounding as the slider handlers. KeyUp has already capped the text at 100,
                 // so the rounded value stays within 0 to 100. For example, 96 becomes 100 and 100
                 // stays 100.
-                if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+                if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
-                    num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                    power = (Math.Abs(power / 10) * 10) + 10;
                 }
                 else
                 {
-                    num = Math.Abs((int)(num / 10)) * 10;
+                    power = Math.Abs(power / 10) * 10;
                 }
-                this.txtEditUH1.Text = num.ToString();
-                this.sliderEditUH1.Value = num;
+                this.txtEditUH1.Text = power.ToString();
+                this.sliderEditUH1.Value = power;
             }
             else
             {
@@ -524,17 +524,17 @@ namespace IxraTix
         {
             if (this.txtEditLH1.Text != "")
             {
-                int num = int.Parse(this.txtEditLH1.Text);
-                if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+                int power = int.Parse(this.txtEditLH1.Text);
+                if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
-                    num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                    power = (Math.Abs(power / 10) * 10) + 10;
                 }
                 else
                 {
-                    num = Math.Abs((int)(num / 10)) * 10;
+                    power = Math.Abs(power / 10) * 10;
                 }
-                this.txtEditLH1.Text = num.ToString();
-                this.sliderEditLH1.Value = num;
+                this.txtEditLH1.Text = power.ToString();
+                this.sliderEditLH1.Value = power;
             }
             else
             {
@@ -547,17 +547,17 @@ namespace IxraTix
         {
             if (this.txtEditUH2.Text != "")
             {
-                int num = int.Parse(this.txtEditUH2.Text);
-                if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+                int power = int.Parse(this.txtEditUH2.Text);
+                if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
-                    num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                    power = (Math.Abs(power / 10) * 10) + 10;
                 }
                 else
                 {
-                    num = Math.Abs((int)(num / 10)) * 10;
+                    power = Math.Abs(power / 10) * 10;
                 }
-                this.txtEditUH2.Text = num.ToString();
-                this.sliderEditUH2.Value = num;
+                this.txtEditUH2.Text = power.ToString();
+                this.sliderEditUH2.Value = power;
             }
             else
             {
@@ -570,17 +570,17 @@ namespace IxraTix
         {
             if (this.txtEditUH3.Text != "")
             {
-                int num = int.Parse(this.txtEditUH3.Text);
-                if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+                int power = int.Parse(this.txtEditUH3.Text);
+                if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
-                    num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                    power = (Math.Abs(power / 10) * 10) + 10;
                 }
                 else
                 {
-                    num = Math.Abs((int)(num / 10)) * 10;
+                    power = Math.Abs(power / 10) * 10;
                 }
-                this.txtEditUH3.Text = num.ToString();
-                this.sliderEditUH3.Value = num;
+                this.txtEditUH3.Text = power.ToString();
+                this.sliderEditUH3.Value = power;
             }
             else
             {
@@ -593,17 +593,17 @@ namespace IxraTix
         {
             if (this.txtEditLH2.Text != "")
             {
-                int num = int.Parse(this.txtEditLH2.Text);
-                if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+                int power = int.Parse(this.txtEditLH2.Text);
+                if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
-                    num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                    power = (Math.Abs(power / 10) * 10) + 10;
                 }
                 else
                 {
-                    num = Math.Abs((int)(num / 10)) * 10;
+                    power = Math.Abs(power / 10) * 10;
                 }
-                this.txtEditLH2.Text = num.ToString();
-                this.sliderEditLH2.Value = num;
+                this.txtEditLH2.Text = power.ToString();
+                this.sliderEditLH2.Value = power;
             }
             else
             {
@@ -616,17 +616,17 @@ namespace IxraTix
         {
             if (this.txtEditLH3.Text != "")
             {
-                int num = int.Parse(this.txtEditLH3.Text);
-                if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+                int power = int.Parse(this.txtEditLH3.Text);
+                if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
-                    num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                    power = (Math.Abs(power / 10) * 10) + 10;
                 }
                 else
                 {
-                    num = Math.Abs((int)(num / 10)) * 10;
+                    power = Math.Abs(power / 10) * 10;
                 }
-                this.txtEditLH3.Text = num.ToString();
-                this.sliderEditLH3.Value = num;
+                this.txtEditLH3.Text = power.ToString();
+                this.sliderEditLH3.Value = power;
             }
             else
             {
@@ -642,7 +642,7 @@ namespace IxraTix
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = strOpenDialogEditFilter + "|*.jvy";
             dialog.Title = strOpenDialogEditTitle;
-            byte num = 0;
+            byte error = 0;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 try
@@ -684,9 +684,9 @@ namespace IxraTix
                 }
                 catch
                 {
-                    num = 1;
+                    error = 1;
                 }
-                if (num == 0)
+                if (error == 0)
                 {
                     this.EnableEditComponents();
                     this.SetEditProfileVar();
@@ -892,92 +892,92 @@ namespace IxraTix
         /// </summary>
         private void sliderCreateUH1_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderCreateUH1.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderCreateUH1.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderCreateUH1.Value = num;
-            this.txtCreateUH1.Text = num.ToString();
+            this.sliderCreateUH1.Value = power;
+            this.txtCreateUH1.Text = power.ToString();
         }
 
         private void sliderCreateLH1_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderCreateLH1.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderCreateLH1.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderCreateLH1.Value = num;
-            this.txtCreateLH1.Text = num.ToString();
+            this.sliderCreateLH1.Value = power;
+            this.txtCreateLH1.Text = power.ToString();
         }
 
         private void sliderCreateUH2_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderCreateUH2.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderCreateUH2.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderCreateUH2.Value = num;
-            this.txtCreateUH2.Text = num.ToString();
+            this.sliderCreateUH2.Value = power;
+            this.txtCreateUH2.Text = power.ToString();
         }
 
         private void sliderCreateLH2_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderCreateLH2.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderCreateLH2.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderCreateLH2.Value = num;
-            this.txtCreateLH2.Text = num.ToString();
+            this.sliderCreateLH2.Value = power;
+            this.txtCreateLH2.Text = power.ToString();
         }
 
         private void sliderCreateUH3_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderCreateUH3.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderCreateUH3.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderCreateUH3.Value = num;
-            this.txtCreateUH3.Text = num.ToString();
+            this.sliderCreateUH3.Value = power;
+            this.txtCreateUH3.Text = power.ToString();
         }
 
         private void sliderCreateLH3_Scroll(object sender, ScrollEventArgs e)
         {
-            int num = this.sliderCreateLH3.Value;
-            if ((num - (Math.Abs((int)(num / 10)) * 10)) >= 5)
+            int power = this.sliderCreateLH3.Value;
+            if ((power - (Math.Abs(power / 10) * 10)) >= 5)
             {
-                num = (Math.Abs((int)(num / 10)) * 10) + 10;
+                power = (Math.Abs(power / 10) * 10) + 10;
             }
             else
             {
-                num = Math.Abs((int)(num / 10)) * 10;
+                power = Math.Abs(power / 10) * 10;
             }
-            this.sliderCreateLH3.Value = num;
-            this.txtCreateLH3.Text = num.ToString();
+            this.sliderCreateLH3.Value = power;
+            this.txtCreateLH3.Text = power.ToString();
         }
 
         /// <summary>

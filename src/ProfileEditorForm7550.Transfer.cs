@@ -15,12 +15,12 @@ namespace IxraTix
 		{
 			if (txtCreateLH3.Text != "")
 			{
-				int num = int.Parse(txtCreateLH3.Text);
-				if (num < 0)
+				int power = int.Parse(txtCreateLH3.Text);
+				if (power < 0)
 				{
 					txtCreateLH3.Text = "0";
 				}
-				else if (num > 100)
+				else if (power > 100)
 				{
 					txtCreateLH3.Text = "100";
 				}
@@ -36,11 +36,11 @@ namespace IxraTix
 		{
 			if (txtCreateUH1.Text != "")
 			{
-				int num = int.Parse(txtCreateUH1.Text);
-				int tens = Math.Abs(num / 10) * 10;
-				num = (num - tens >= 5) ? tens + 10 : tens;
-				txtCreateUH1.Text = num.ToString();
-				sliderCreateUH1.Value = num;
+				int power = int.Parse(txtCreateUH1.Text);
+				int tens = Math.Abs(power / 10) * 10;
+				power = (power - tens >= 5) ? tens + 10 : tens;
+				txtCreateUH1.Text = power.ToString();
+				sliderCreateUH1.Value = power;
 			}
 			else
 			{
@@ -53,11 +53,11 @@ namespace IxraTix
 		{
 			if (txtCreateLH1.Text != "")
 			{
-				int num = int.Parse(txtCreateLH1.Text);
-				int tens = Math.Abs(num / 10) * 10;
-				num = (num - tens >= 5) ? tens + 10 : tens;
-				txtCreateLH1.Text = num.ToString();
-				sliderCreateLH1.Value = num;
+				int power = int.Parse(txtCreateLH1.Text);
+				int tens = Math.Abs(power / 10) * 10;
+				power = (power - tens >= 5) ? tens + 10 : tens;
+				txtCreateLH1.Text = power.ToString();
+				sliderCreateLH1.Value = power;
 			}
 			else
 			{
@@ -70,11 +70,11 @@ namespace IxraTix
 		{
 			if (txtCreateUH2.Text != "")
 			{
-				int num = int.Parse(txtCreateUH2.Text);
-				int tens = Math.Abs(num / 10) * 10;
-				num = (num - tens >= 5) ? tens + 10 : tens;
-				txtCreateUH2.Text = num.ToString();
-				sliderCreateUH2.Value = num;
+				int power = int.Parse(txtCreateUH2.Text);
+				int tens = Math.Abs(power / 10) * 10;
+				power = (power - tens >= 5) ? tens + 10 : tens;
+				txtCreateUH2.Text = power.ToString();
+				sliderCreateUH2.Value = power;
 			}
 			else
 			{
@@ -87,11 +87,11 @@ namespace IxraTix
 		{
 			if (txtCreateLH2.Text != "")
 			{
-				int num = int.Parse(txtCreateLH2.Text);
-				int tens = Math.Abs(num / 10) * 10;
-				num = (num - tens >= 5) ? tens + 10 : tens;
-				txtCreateLH2.Text = num.ToString();
-				sliderCreateLH2.Value = num;
+				int power = int.Parse(txtCreateLH2.Text);
+				int tens = Math.Abs(power / 10) * 10;
+				power = (power - tens >= 5) ? tens + 10 : tens;
+				txtCreateLH2.Text = power.ToString();
+				sliderCreateLH2.Value = power;
 			}
 			else
 			{
@@ -104,11 +104,11 @@ namespace IxraTix
 		{
 			if (txtCreateUH3.Text != "")
 			{
-				int num = int.Parse(txtCreateUH3.Text);
-				int tens = Math.Abs(num / 10) * 10;
-				num = (num - tens >= 5) ? tens + 10 : tens;
-				txtCreateUH3.Text = num.ToString();
-				sliderCreateUH3.Value = num;
+				int power = int.Parse(txtCreateUH3.Text);
+				int tens = Math.Abs(power / 10) * 10;
+				power = (power - tens >= 5) ? tens + 10 : tens;
+				txtCreateUH3.Text = power.ToString();
+				sliderCreateUH3.Value = power;
 			}
 			else
 			{
@@ -121,11 +121,11 @@ namespace IxraTix
 		{
 			if (txtCreateLH3.Text != "")
 			{
-				int num = int.Parse(txtCreateLH3.Text);
-				int tens = Math.Abs(num / 10) * 10;
-				num = (num - tens >= 5) ? tens + 10 : tens;
-				txtCreateLH3.Text = num.ToString();
-				sliderCreateLH3.Value = num;
+				int power = int.Parse(txtCreateLH3.Text);
+				int tens = Math.Abs(power / 10) * 10;
+				power = (power - tens >= 5) ? tens + 10 : tens;
+				txtCreateLH3.Text = power.ToString();
+				sliderCreateLH3.Value = power;
 			}
 			else
 			{
@@ -251,11 +251,11 @@ namespace IxraTix
 
 		private void btnCreateExportProfile_Click(object sender, EventArgs e)
 		{
-			int num = 0;
-			GetCreateProfileVar(ref num);
-			// GetCreateProfileVar reports failure through num, so nothing is sent and no prompt is
-			// shown unless every Create field passed its checks.
-			if (num == 0 && MessageBox.Show(LanguagePack.MsgPkg[51] + " " + comboxCreateExportProfileNum.Text + " )", LanguagePack.MsgPkg[67], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+			int error = 0;
+			GetCreateProfileVar(ref error);
+			// GetCreateProfileVar reports failure through error, so nothing is sent and no prompt
+			// is shown unless every Create field passed its checks.
+			if (error == 0 && MessageBox.Show(LanguagePack.MsgPkg[51] + " " + comboxCreateExportProfileNum.Text + " )", LanguagePack.MsgPkg[67], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{
 				ExportProfileNumber = Convert.ToByte(comboxCreateExportProfileNum.Text);
 				unchecked
@@ -454,10 +454,10 @@ namespace IxraTix
 
 		private void btnCreateRunProfile_Click(object sender, EventArgs e)
 		{
-			int num = 0;
-			GetCreateProfileVar(ref num);
+			int error = 0;
+			GetCreateProfileVar(ref error);
 			// Run proceeds only when the Create fields pass their checks and the user confirms.
-			if (num == 0 && MessageBox.Show(LanguagePack.MsgPkg[50], LanguagePack.MsgPkg[4], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+			if (error == 0 && MessageBox.Show(LanguagePack.MsgPkg[50], LanguagePack.MsgPkg[4], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{
 				// Every value is copied into the Run fields before the form closes, since the code
 				// that shows this form reads them after OkFlag is set to 1.
@@ -515,11 +515,11 @@ namespace IxraTix
 
 		private void btnEditExportProfile_Click(object sender, EventArgs e)
 		{
-			int num = 0;
-			GetEditProfileVar(ref num);
+			int error = 0;
+			GetEditProfileVar(ref error);
 			// Same flow as the Create export, but it reads the Edit values and the Edit
 			// profile-number list.
-			if (num == 0 && MessageBox.Show(LanguagePack.MsgPkg[51] + " " + comboxEditExportProfileNum.Text + " )", LanguagePack.MsgPkg[67], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+			if (error == 0 && MessageBox.Show(LanguagePack.MsgPkg[51] + " " + comboxEditExportProfileNum.Text + " )", LanguagePack.MsgPkg[67], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{
 				ExportProfileNumber = Convert.ToByte(comboxEditExportProfileNum.Text);
 				unchecked
@@ -570,10 +570,10 @@ namespace IxraTix
 
 		private void btnEditSaveProfile_Click(object sender, EventArgs e)
 		{
-			int num = 0;
-			GetEditProfileVar(ref num);
+			int error = 0;
+			GetEditProfileVar(ref error);
 			// Nothing is written unless every Edit field passes its checks.
-			if (num != 0)
+			if (error != 0)
 			{
 				return;
 			}
@@ -623,9 +623,9 @@ namespace IxraTix
 
 		private void btnEditRunProfile_Click(object sender, EventArgs e)
 		{
-			int num = 0;
-			GetEditProfileVar(ref num);
-			if (num == 0 && MessageBox.Show(LanguagePack.MsgPkg[50], LanguagePack.MsgPkg[4], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+			int error = 0;
+			GetEditProfileVar(ref error);
+			if (error == 0 && MessageBox.Show(LanguagePack.MsgPkg[50], LanguagePack.MsgPkg[4], MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 			{
 				// Same hand-off as the Create run: every value is copied, then OkFlag and Close
 				// pass control back to the caller.
@@ -737,8 +737,8 @@ namespace IxraTix
 			{
 				return;
 			}
-			int num = 0;
-			int num2 = short.MaxValue;
+			int minTemp = 0;
+			int maxTemp = short.MaxValue;
 			// Limits come in the unit chosen in Options: the stored FrMinTemp and FrMaxTemp are
 			// used as they are for unit 0, and converted with TempConvert for the other unit. They
 			// are set only for profile type 0; otherwise the lower one stays 0 and there is no
@@ -747,29 +747,29 @@ namespace IxraTix
 			{
 				if (EditProfType == 0)
 				{
-					num = FrMinTemp;
-					num2 = FrMaxTemp;
+					minTemp = FrMinTemp;
+					maxTemp = FrMaxTemp;
 				}
 			}
 			else if (EditProfType == 0)
 			{
-				num = ClassSpecial.TempConvert(FrMinTemp, 1);
-				num2 = ClassSpecial.TempConvert(FrMaxTemp, 1);
+				minTemp = ClassSpecial.TempConvert(FrMinTemp, 1);
+				maxTemp = ClassSpecial.TempConvert(FrMaxTemp, 1);
 			}
 			unchecked
 			{
 				// Text that does not fit from -32768 to 32767 is treated as above the maximum.
 				short value;
 				bool parsed = short.TryParse(txtEditPreheatTemp.Text, out value);
-				if (parsed && value < num)
+				if (parsed && value < minTemp)
 				{
-					MessageBox.Show(LanguagePack.MsgPkg[35] + " " + num, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+					MessageBox.Show(LanguagePack.MsgPkg[35] + " " + minTemp, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 					txtEditPreheatTemp.Clear();
 					txtEditPreheatTemp.Focus();
 				}
-				else if (!parsed || value > num2)
+				else if (!parsed || value > maxTemp)
 				{
-					MessageBox.Show(LanguagePack.MsgPkg[34] + " " + num2, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+					MessageBox.Show(LanguagePack.MsgPkg[34] + " " + maxTemp, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 					txtEditPreheatTemp.Clear();
 					txtEditPreheatTemp.Focus();
 				}
