@@ -329,13 +329,13 @@ namespace IxraTix
 					// process type 0, 900 power and mode bytes.
 					if (layout == 1)
 					{
-						double[] array = new double[processTime];
-						byte[] array2 = new byte[processTime];
-						byte[] array3 = new byte[processTime];
-						byte[] array4 = new byte[processTime];
+						double[] tc1 = new double[processTime];
+						byte[] uhPower = new byte[processTime];
+						byte[] lhPower = new byte[processTime];
+						byte[] machineMode = new byte[processTime];
 						for (int i = 0; i < processTime; i++)
 						{
-							array[i] = binaryReader.ReadDouble();
+							tc1[i] = binaryReader.ReadDouble();
 						}
 						// Power and mode bytes follow only for process type 0; for other types
 						// those arrays stay all zero.
@@ -343,9 +343,9 @@ namespace IxraTix
 						{
 							for (int j = 0; j < processTime; j++)
 							{
-								array2[j] = binaryReader.ReadByte();
-								array3[j] = binaryReader.ReadByte();
-								array4[j] = binaryReader.ReadByte();
+								uhPower[j] = binaryReader.ReadByte();
+								lhPower[j] = binaryReader.ReadByte();
+								machineMode[j] = binaryReader.ReadByte();
 							}
 						}
 						MessageBox.Show(LanguagePack.MsgPkg[1], "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -354,10 +354,10 @@ namespace IxraTix
 						analysisForm.ProcessTime = processTime;
 						analysisForm.IntializeArraies();
 						analysisForm.LanguagePack = LanguagePack;
-						analysisForm.TC1ReadingCel = array;
-						analysisForm.UHPower = array2;
-						analysisForm.LHPower = array3;
-						analysisForm.MachineModeArray = array4;
+						analysisForm.TC1ReadingCel = tc1;
+						analysisForm.UHPower = uhPower;
+						analysisForm.LHPower = lhPower;
+						analysisForm.MachineModeArray = machineMode;
 						// The stored maximum is in Celsius; it is converted only when Fahrenheit
 						// is displayed.
 						if (Options.OptTempType == 0)
@@ -379,29 +379,29 @@ namespace IxraTix
 					}
 					else if (layout == processTime)
 					{
-						double[] array5 = new double[processTime];
-						double[] array6 = new double[processTime];
-						double[] array7 = new double[processTime];
-						double[] array8 = new double[processTime];
-						double[] array9 = new double[processTime];
-						byte[] array10 = new byte[processTime];
-						byte[] array11 = new byte[processTime];
-						byte[] array12 = new byte[processTime];
+						double[] tc1 = new double[processTime];
+						double[] tc2 = new double[processTime];
+						double[] tc3 = new double[processTime];
+						double[] tc4 = new double[processTime];
+						double[] tc5 = new double[processTime];
+						byte[] uhPower = new byte[processTime];
+						byte[] lhPower = new byte[processTime];
+						byte[] shPower = new byte[processTime];
 						for (int k = 0; k < processTime; k++)
 						{
-							array5[k] = binaryReader.ReadDouble();
-							array6[k] = binaryReader.ReadDouble();
-							array7[k] = binaryReader.ReadDouble();
-							array8[k] = binaryReader.ReadDouble();
-							array9[k] = binaryReader.ReadDouble();
+							tc1[k] = binaryReader.ReadDouble();
+							tc2[k] = binaryReader.ReadDouble();
+							tc3[k] = binaryReader.ReadDouble();
+							tc4[k] = binaryReader.ReadDouble();
+							tc5[k] = binaryReader.ReadDouble();
 						}
 						if (processType == 0)
 						{
 							for (int l = 0; l < processTime; l++)
 							{
-								array10[l] = binaryReader.ReadByte();
-								array11[l] = binaryReader.ReadByte();
-								array12[l] = binaryReader.ReadByte();
+								uhPower[l] = binaryReader.ReadByte();
+								lhPower[l] = binaryReader.ReadByte();
+								shPower[l] = binaryReader.ReadByte();
 							}
 						}
 						MessageBox.Show(LanguagePack.MsgPkg[1], "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -410,14 +410,14 @@ namespace IxraTix
 						analysisForm2.ProcessTime = processTime;
 						analysisForm2.IntializeArraies();
 						analysisForm2.LanguagePack = LanguagePack;
-						analysisForm2.TC1ReadingCel = array5;
-						analysisForm2.TC2ReadingCel = array6;
-						analysisForm2.TC3ReadingCel = array7;
-						analysisForm2.TC4ReadingCel = array8;
-						analysisForm2.TC5ReadingCel = array9;
-						analysisForm2.UHPower = array10;
-						analysisForm2.LHPower = array11;
-						analysisForm2.SHPower = array12;
+						analysisForm2.TC1ReadingCel = tc1;
+						analysisForm2.TC2ReadingCel = tc2;
+						analysisForm2.TC3ReadingCel = tc3;
+						analysisForm2.TC4ReadingCel = tc4;
+						analysisForm2.TC5ReadingCel = tc5;
+						analysisForm2.UHPower = uhPower;
+						analysisForm2.LHPower = lhPower;
+						analysisForm2.SHPower = shPower;
 						analysisForm2.ThreeThermo = binaryReader.ReadByte();
 						if (Options.OptTempType == 0)
 						{
@@ -460,23 +460,23 @@ namespace IxraTix
 			analysisForm.ProcessTime = Math.Min(TimeIndex, TC1ReadingCel.Length);
 			analysisForm.IntializeArraies();
 			analysisForm.LanguagePack = LanguagePack;
-			double[] array = new double[analysisForm.ProcessTime];
-			byte[] array2 = new byte[analysisForm.ProcessTime];
-			byte[] array3 = new byte[analysisForm.ProcessTime];
-			byte[] array4 = new byte[analysisForm.ProcessTime];
+			double[] tc1 = new double[analysisForm.ProcessTime];
+			byte[] uhPower = new byte[analysisForm.ProcessTime];
+			byte[] lhPower = new byte[analysisForm.ProcessTime];
+			byte[] machineMode = new byte[analysisForm.ProcessTime];
 			for (int i = 0; i < analysisForm.ProcessTime; i++)
 			{
 				// Copied into new arrays so that the analysis form does not see later live
 				// samples.
-				array[i] = Convert.ToDouble(TC1ReadingCel[i]);
-				array2[i] = Convert.ToByte(UHPower[i]);
-				array3[i] = Convert.ToByte(LHPower[i]);
-				array4[i] = MachineModeArray[i];
+				tc1[i] = Convert.ToDouble(TC1ReadingCel[i]);
+				uhPower[i] = Convert.ToByte(UHPower[i]);
+				lhPower[i] = Convert.ToByte(LHPower[i]);
+				machineMode[i] = MachineModeArray[i];
 			}
-			analysisForm.TC1ReadingCel = array;
-			analysisForm.UHPower = array2;
-			analysisForm.LHPower = array3;
-			analysisForm.MachineModeArray = array4;
+			analysisForm.TC1ReadingCel = tc1;
+			analysisForm.UHPower = uhPower;
+			analysisForm.LHPower = lhPower;
+			analysisForm.MachineModeArray = machineMode;
 			if (Options.OptTempType == 0)
 			{
 				analysisForm.DefaultMaxTemp = ProcessMaxTempCel;
