@@ -431,32 +431,32 @@ namespace IxraTix
         {
             if (txtCreatePreheatTemp.Text != "")
             {
-                int i = 0, j = 0;
+                int minTemp = 0, maxTemp = 0;
                 if (Options.OptTempType == 0)
                 {
                     if (CreateProfType == 0)
                     {
-                        i = FrMinTemp;
-                        j = FrMaxTemp;
+                        minTemp = FrMinTemp;
+                        maxTemp = FrMaxTemp;
                     }
                 }
                 else
                 {
                     if (CreateProfType == 0)
                     {
-                        i = ClassSpecial.TempConvert(FrMinTemp, 1);
-                        j = ClassSpecial.TempConvert(FrMaxTemp, 1);
+                        minTemp = ClassSpecial.TempConvert(FrMinTemp, 1);
+                        maxTemp = ClassSpecial.TempConvert(FrMaxTemp, 1);
                     }
                 }
-                if (Convert.ToInt16(txtCreatePreheatTemp.Text) < i)
+                if (Convert.ToInt16(txtCreatePreheatTemp.Text) < minTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[35] + " " + i.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[35] + " " + minTemp.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtCreatePreheatTemp.Clear();
                     txtCreatePreheatTemp.Focus();
                 }
-                else if (Convert.ToInt16(txtCreatePreheatTemp.Text) > j)
+                else if (Convert.ToInt16(txtCreatePreheatTemp.Text) > maxTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[34] + " " + j.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[34] + " " + maxTemp.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtCreatePreheatTemp.Clear();
                     txtCreatePreheatTemp.Focus();
                 }
@@ -492,32 +492,32 @@ namespace IxraTix
         {
             if (txtCreateSoakEndTemp.Text != "")
             {
-                int i = 0, j = 0;
+                int minTemp = 0, maxTemp = 0;
                 if (Options.OptTempType == 0)
                 {
                     if (CreateProfType == 0)
                     {
-                        i = FrMinTemp;
-                        j = FrMaxTemp;
+                        minTemp = FrMinTemp;
+                        maxTemp = FrMaxTemp;
                     }
                 }
                 else
                 {
                     if (CreateProfType == 0)
                     {
-                        i = ClassSpecial.TempConvert(FrMinTemp, 1);
-                        j = ClassSpecial.TempConvert(FrMaxTemp, 1);
+                        minTemp = ClassSpecial.TempConvert(FrMinTemp, 1);
+                        maxTemp = ClassSpecial.TempConvert(FrMaxTemp, 1);
                     }
                 }
-                if (Convert.ToInt16(txtCreateSoakEndTemp.Text) < i)
+                if (Convert.ToInt16(txtCreateSoakEndTemp.Text) < minTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[28] + " " + i.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[28] + " " + minTemp.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtCreateSoakEndTemp.Clear();
                     txtCreateSoakEndTemp.Focus();
                 }
-                else if (Convert.ToInt16(txtCreateSoakEndTemp.Text) > j)
+                else if (Convert.ToInt16(txtCreateSoakEndTemp.Text) > maxTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[27] + " " + j.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[27] + " " + maxTemp.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtCreateSoakEndTemp.Clear();
                     txtCreateSoakEndTemp.Focus();
                 }
@@ -552,32 +552,32 @@ namespace IxraTix
         {
             if (txtCreatePeakTemp.Text != "")
             {
-                int i = 0, j = 0;
+                int minTemp = 0, maxTemp = 0;
                 if (Options.OptTempType == 0)
                 {
                     if (CreateProfType == 0)
                     {
-                        i = FrMinTemp;
-                        j = FrMaxTemp;
+                        minTemp = FrMinTemp;
+                        maxTemp = FrMaxTemp;
                     }
                 }
                 else
                 {
                     if (CreateProfType == 0)
                     {
-                        i = ClassSpecial.TempConvert(FrMinTemp, 1);
-                        j = ClassSpecial.TempConvert(FrMaxTemp, 1);
+                        minTemp = ClassSpecial.TempConvert(FrMinTemp, 1);
+                        maxTemp = ClassSpecial.TempConvert(FrMaxTemp, 1);
                     }
                 }
-                if (Convert.ToInt16(txtCreatePeakTemp.Text) < i)
+                if (Convert.ToInt16(txtCreatePeakTemp.Text) < minTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[30] + " " + i.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[30] + " " + minTemp.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtCreatePeakTemp.Clear();
                     txtCreatePeakTemp.Focus();
                 }
-                else if (Convert.ToInt16(txtCreatePeakTemp.Text) > j)
+                else if (Convert.ToInt16(txtCreatePeakTemp.Text) > maxTemp)
                 {
-                    MessageBox.Show(LanguagePack.MsgPkg[31] + " " + j.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(LanguagePack.MsgPkg[31] + " " + maxTemp.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                     txtCreatePeakTemp.Clear();
                     txtCreatePeakTemp.Focus();
                 }
@@ -633,27 +633,27 @@ namespace IxraTix
             {
                 if (txtCreatePeakTemp.Text != "")
                 {
-                    int i = 0, j = 0;
+                    int minAlarm = 0, peakTemp = 0;
                     if (Options.OptTempType == 0)
                     {
-                        i = 60;
+                        minAlarm = 60;
                     }
                     else
                     {
-                        i = ClassSpecial.TempConvert(60, 1);
+                        minAlarm = ClassSpecial.TempConvert(60, 1);
                     }
                     // int.Parse with the peak text as it is now. If the peak is edited later, the
                     // alarm is not checked again.
-                    j = int.Parse(txtCreatePeakTemp.Text);
-                    if (Convert.ToInt16(txtCreateAlarmTemp.Text) < i)
+                    peakTemp = int.Parse(txtCreatePeakTemp.Text);
+                    if (Convert.ToInt16(txtCreateAlarmTemp.Text) < minAlarm)
                     {
-                        MessageBox.Show(LanguagePack.MsgPkg[29] + " " + i.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                        MessageBox.Show(LanguagePack.MsgPkg[29] + " " + minAlarm.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                         txtCreateAlarmTemp.Clear();
                         txtCreateAlarmTemp.Focus();
                     }
-                    else if (Convert.ToInt16(txtCreateAlarmTemp.Text) > j)
+                    else if (Convert.ToInt16(txtCreateAlarmTemp.Text) > peakTemp)
                     {
-                        MessageBox.Show(LanguagePack.MsgPkg[33] + " " + j.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                        MessageBox.Show(LanguagePack.MsgPkg[33] + " " + peakTemp.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                         txtCreateAlarmTemp.Clear();
                         txtCreateAlarmTemp.Focus();
                     }
