@@ -456,8 +456,9 @@ namespace IxraTix
         }
 
         /// <summary>
-        /// This polls the receive queue in a tight loop until it holds exactly Num bytes, with no
-        /// time limit. It runs on the UI thread, so the form does not respond while it waits.
+        /// This polls the receive queue in a tight loop until it holds at least Num bytes, or for
+        /// at most the 5 s read timeout that the caller sets. It runs on the UI thread, so the
+        /// form does not respond while it waits.
         /// </summary>
         public void WaitBuffer(UInt32 Num)
         {
@@ -465,7 +466,8 @@ namespace IxraTix
             UInt32 REBz;
             LEBz = 0;
             REBz = 0;
-            while (LEBz != Num)
+            int start = Environment.TickCount;
+            while (LEBz < Num && Environment.TickCount - start < 5000)
             {
                 SLUSBXpressDLL.SI_CheckRXQueue(SLUSBXpressDLL.hUSBDevice, ref LEBz, ref REBz);
             }

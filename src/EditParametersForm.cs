@@ -1134,9 +1134,9 @@ namespace IxraTix
 		/// </summary>
 		private void txtEditUH1_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditUH1.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditUH1.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditUH1.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditUH1.Text = "0";
@@ -1152,9 +1152,9 @@ namespace IxraTix
 
 		private void txtEditLH1_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditLH1.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditLH1.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditLH1.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditLH1.Text = "0";
@@ -1170,9 +1170,9 @@ namespace IxraTix
 
 		private void txtEditSH1_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditSH1.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditSH1.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditSH1.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditSH1.Text = "0";
@@ -1188,9 +1188,9 @@ namespace IxraTix
 
 		private void txtEditUH2_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditUH2.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditUH2.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditUH2.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditUH2.Text = "0";
@@ -1206,9 +1206,9 @@ namespace IxraTix
 
 		private void txtEditLH2_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditLH2.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditLH2.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditLH2.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditLH2.Text = "0";
@@ -1224,9 +1224,9 @@ namespace IxraTix
 
 		private void txtEditSH2_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditSH2.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditSH2.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditSH2.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditSH2.Text = "0";
@@ -1242,9 +1242,9 @@ namespace IxraTix
 
 		private void txtEditUH3_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditUH3.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditUH3.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditUH3.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditUH3.Text = "0";
@@ -1260,9 +1260,9 @@ namespace IxraTix
 
 		private void txtEditLH3_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditLH3.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditLH3.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditLH3.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditLH3.Text = "0";
@@ -1278,9 +1278,9 @@ namespace IxraTix
 
 		private void txtEditSH3_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (this.txtEditSH3.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditSH3.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditSH3.Text);
 				if (TempVal < 0)
 				{
 					this.txtEditSH3.Text = "0";
@@ -1296,14 +1296,16 @@ namespace IxraTix
 
 		/// <summary>
 		/// On leaving, the typed power gets the same 5-step rounding as the slider, e.g. 98 → 100
-		/// and 12 → 10. Since KeyUp already capped the value at 100, the rounding never exceeds
-		/// 100. An empty box becomes 0 so OK never sees it blank.
+		/// and 12 → 10. The value is held within 0..100 first, as KeyUp holds typed text, so the
+		/// rounding never exceeds 100. An empty box, or pasted text that is not a number, becomes 0
+		/// so OK never sees it blank.
 		/// </summary>
 		private void txtEditUH1_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditUH1.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditUH1.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditUH1.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;
@@ -1324,9 +1326,10 @@ namespace IxraTix
 
 		private void txtEditLH1_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditLH1.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditLH1.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditLH1.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;
@@ -1347,9 +1350,10 @@ namespace IxraTix
 
 		private void txtEditSH1_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditSH1.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditSH1.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditSH1.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;
@@ -1370,9 +1374,10 @@ namespace IxraTix
 
 		private void txtEditUH2_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditUH2.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditUH2.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditUH2.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;
@@ -1393,9 +1398,10 @@ namespace IxraTix
 
 		private void txtEditLH2_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditLH2.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditLH2.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditLH2.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;
@@ -1416,9 +1422,10 @@ namespace IxraTix
 
 		private void txtEditSH2_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditSH2.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditSH2.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditSH2.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;
@@ -1439,9 +1446,10 @@ namespace IxraTix
 
 		private void txtEditUH3_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditUH3.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditUH3.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditUH3.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;
@@ -1462,9 +1470,10 @@ namespace IxraTix
 
 		private void txtEditLH3_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditLH3.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditLH3.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditLH3.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;
@@ -1485,9 +1494,10 @@ namespace IxraTix
 
 		private void txtEditSH3_Leave(object sender, EventArgs e)
 		{
-			if (this.txtEditSH3.Text != "")
+			int TempVal;
+			if (int.TryParse(this.txtEditSH3.Text, out TempVal))
 			{
-				int TempVal = int.Parse(this.txtEditSH3.Text);
+				TempVal = Math.Min(Math.Max(TempVal, 0), 100);
 				if (TempVal - Math.Abs(TempVal / 5) * 5 >= 2.5)
 				{
 					TempVal = Math.Abs(TempVal / 5) * 5 + 5;

@@ -906,9 +906,8 @@ namespace IxraTix
         private void txtEditUH1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int Slider;
-            if (txtEditUH1.Text != "")
+            if (int.TryParse(txtEditUH1.Text, out Slider))
             {
-                Slider = int.Parse(txtEditUH1.Text);
                 if (Slider < 0)
                 {
                     txtEditUH1.Text = "0";
@@ -924,9 +923,8 @@ namespace IxraTix
         private void txtEditLH1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int Slider;
-            if (txtEditLH1.Text != "")
+            if (int.TryParse(txtEditLH1.Text, out Slider))
             {
-                Slider = int.Parse(txtEditLH1.Text);
                 if (Slider < 0)
                 {
                     txtEditLH1.Text = "0";
@@ -942,9 +940,8 @@ namespace IxraTix
         private void txtEditUH2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int Slider;
-            if (txtEditUH2.Text != "")
+            if (int.TryParse(txtEditUH2.Text, out Slider))
             {
-                Slider = int.Parse(txtEditUH2.Text);
                 if (Slider < 0)
                 {
                     txtEditUH2.Text = "0";
@@ -960,9 +957,8 @@ namespace IxraTix
         private void txtEditLH2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int Slider;
-            if (txtEditLH2.Text != "")
+            if (int.TryParse(txtEditLH2.Text, out Slider))
             {
-                Slider = int.Parse(txtEditLH2.Text);
                 if (Slider < 0)
                 {
                     txtEditLH2.Text = "0";
@@ -978,9 +974,8 @@ namespace IxraTix
         private void txtEditUH3_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int Slider;
-            if (txtEditUH3.Text != "")
+            if (int.TryParse(txtEditUH3.Text, out Slider))
             {
-                Slider = int.Parse(txtEditUH3.Text);
                 if (Slider < 0)
                 {
                     txtEditUH3.Text = "0";
@@ -996,9 +991,8 @@ namespace IxraTix
         private void txtEditLH3_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             int Slider;
-            if (txtEditLH3.Text != "")
+            if (int.TryParse(txtEditLH3.Text, out Slider))
             {
-                Slider = int.Parse(txtEditLH3.Text);
                 if (Slider < 0)
                 {
                     txtEditLH3.Text = "0";
@@ -1020,9 +1014,9 @@ namespace IxraTix
         private void txtEditUH1_Leave(object sender, System.EventArgs e)
         {
             int Slider;
-            if (txtEditUH1.Text != "")
+            if (int.TryParse(txtEditUH1.Text, out Slider))
             {
-                Slider = int.Parse(txtEditUH1.Text);
+                Slider = Math.Min(Math.Max(Slider, 0), 100);
                 if (Slider - (Math.Abs(Slider / 10) * 10) >= 5)
                 {
                     Slider = ((Math.Abs(Slider / 10)) * 10) + 10;
@@ -1044,9 +1038,9 @@ namespace IxraTix
         private void txtEditLH1_Leave(object sender, System.EventArgs e)
         {
             int Slider;
-            if (txtEditLH1.Text != "")
+            if (int.TryParse(txtEditLH1.Text, out Slider))
             {
-                Slider = int.Parse(txtEditLH1.Text);
+                Slider = Math.Min(Math.Max(Slider, 0), 100);
                 if (Slider - (Math.Abs(Slider / 10) * 10) >= 5)
                 {
                     Slider = ((Math.Abs(Slider / 10)) * 10) + 10;
@@ -1067,9 +1061,9 @@ namespace IxraTix
         private void txtEditUH2_Leave(object sender, System.EventArgs e)
         {
             int Slider;
-            if (txtEditUH2.Text != "")
+            if (int.TryParse(txtEditUH2.Text, out Slider))
             {
-                Slider = int.Parse(txtEditUH2.Text);
+                Slider = Math.Min(Math.Max(Slider, 0), 100);
                 if (Slider - (Math.Abs(Slider / 10) * 10) >= 5)
                 {
                     Slider = ((Math.Abs(Slider / 10)) * 10) + 10;
@@ -1090,9 +1084,9 @@ namespace IxraTix
         private void txtEditLH2_Leave(object sender, System.EventArgs e)
         {
             int Slider;
-            if (txtEditLH2.Text != "")
+            if (int.TryParse(txtEditLH2.Text, out Slider))
             {
-                Slider = int.Parse(txtEditLH2.Text);
+                Slider = Math.Min(Math.Max(Slider, 0), 100);
                 if (Slider - (Math.Abs(Slider / 10) * 10) >= 5)
                 {
                     Slider = ((Math.Abs(Slider / 10)) * 10) + 10;
@@ -1113,9 +1107,9 @@ namespace IxraTix
         private void txtEditUH3_Leave(object sender, System.EventArgs e)
         {
             int Slider;
-            if (txtEditUH3.Text != "")
+            if (int.TryParse(txtEditUH3.Text, out Slider))
             {
-                Slider = int.Parse(txtEditUH3.Text);
+                Slider = Math.Min(Math.Max(Slider, 0), 100);
                 if (Slider - (Math.Abs(Slider / 10) * 10) >= 5)
                 {
                     Slider = ((Math.Abs(Slider / 10)) * 10) + 10;
@@ -1136,9 +1130,9 @@ namespace IxraTix
         private void txtEditLH3_Leave(object sender, System.EventArgs e)
         {
             int Slider;
-            if (txtEditLH3.Text != "")
+            if (int.TryParse(txtEditLH3.Text, out Slider))
             {
-                Slider = int.Parse(txtEditLH3.Text);
+                Slider = Math.Min(Math.Max(Slider, 0), 100);
                 if (Slider - (Math.Abs(Slider / 10) * 10) >= 5)
                 {
                     Slider = ((Math.Abs(Slider / 10)) * 10) + 10;

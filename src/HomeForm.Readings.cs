@@ -246,8 +246,8 @@ namespace IxraTix
 				{
 					mmTimerReading.Stop();
 					mmTimerLive.Start();
-					MessageBox.Show(LanguagePack.MsgPkg[7], "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 					StopProcess();
+					MessageBox.Show(LanguagePack.MsgPkg[7], "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 				}
 				else
 				{

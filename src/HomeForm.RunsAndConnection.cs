@@ -654,6 +654,13 @@ namespace IxraTix
 			}
 			else
 			{
+				// An alarm that is not a number within Int16, such as 40000, leaves the form in
+				// edit mode.
+				short EnteredAlarmTemp = 0;
+				if (cboxManualAlarm.Checked && !short.TryParse(txtManualAlarmTempValue.Text, out EnteredAlarmTemp))
+				{
+					return;
+				}
 				btnApplyHeaterChanges.Size = new System.Drawing.Size(133, 22);
 				btnApplyHeaterChanges.Location = new System.Drawing.Point(67, 106);
 				btnApplyHeaterChanges.Text = strbtnApplyHeaterChanges_Change;
@@ -676,13 +683,11 @@ namespace IxraTix
 				}
 				else if (Options.OptTempType == 0)
 				{
-					// Convert.ToInt16 throws on empty or non-numeric text or values outside Int16;
-					// nothing here catches it.
-					ManualAlarmTempCel = Convert.ToInt16(txtManualAlarmTempValue.Text);
+					ManualAlarmTempCel = EnteredAlarmTemp;
 				}
 				else
 				{
-					ManualAlarmTempCel = ClassSpecial.TempConvert(Convert.ToInt16(txtManualAlarmTempValue.Text),0);
+					ManualAlarmTempCel = ClassSpecial.TempConvert(EnteredAlarmTemp,0);
 				}
 
 				HeaterEditFlag = 0;

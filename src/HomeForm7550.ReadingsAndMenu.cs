@@ -125,8 +125,9 @@ namespace IxraTix
 
 				
 					// The drawn buffer scrolls in the same way once DrawArrayIndex has run past
-					// its end. The new point is then written into the last slot.
-					if(this.DrawArrayIndex > this.TC1ReadingDraw.Length-1)
+					// its end, on the ticks that draw a point. The new point is then written into
+					// the last slot.
+					if((this.DrawArrayIndex > this.TC1ReadingDraw.Length-1) && (this.ReadingStepIndex == this.ReadingStep-1))
 					{
 						for(int i2 = 0; i2 < this.TC1ReadingDraw.Length-1; i2++)
 						{
@@ -146,9 +147,9 @@ namespace IxraTix
 
 					this.mmTimerLive.Start();
 
-					System.Windows.Forms.MessageBox.Show(this.LanguagePack.MsgPkg[7], "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
-
 					this.StopProcess();
+
+					System.Windows.Forms.MessageBox.Show(this.LanguagePack.MsgPkg[7], "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 
 				}
 				else
@@ -1112,7 +1113,7 @@ namespace IxraTix
 				}
 
 				// The live timer stays stopped if the safety update fails, and the controls go
-				// offline.
+				// offline. During a run the reading timer polls instead, so it stays stopped then too.
 				if(this.SafetyTemp != MainForm.SafetyTemp)
 				{
 					this.mmTimerLive.Stop();
@@ -1123,7 +1124,10 @@ namespace IxraTix
 					{
 						this.SafetyTemp = MainForm.SafetyTemp;
 
-						this.mmTimerLive.Start();
+						if(this.RunningFlag == 0)
+						{
+							this.mmTimerLive.Start();
+						}
 
 					}
 					else

@@ -304,12 +304,13 @@ namespace IxraTix
 
         private void GetSettings()
         {
+            FileStream fs = null;
             try
             {
                 // The path is set before opening so the fallback below can create the file at the
                 // same place.
                 Options.OptSettingPath = Path.GetDirectoryName(Application.ExecutablePath) + ("\\options");
-                FileStream fs = new FileStream(Options.OptSettingPath, FileMode.Open);
+                fs = new FileStream(Options.OptSettingPath, FileMode.Open);
                 BinaryReader br = new BinaryReader(fs);
                 // Three bytes in this order: temperature unit, time scale, language. The fallback
                 // below and the start of a run write the same order.
@@ -321,12 +322,13 @@ namespace IxraTix
             }
             catch
             {
+                if (fs != null) fs.Close();
                 try
                 {
                     Options.OptTempType = 0;
                     Options.OptTimeScale = 1;
                     Options.LanguageFlag = 0;
-                    FileStream fs = new FileStream(Options.OptSettingPath, FileMode.Create);
+                    fs = new FileStream(Options.OptSettingPath, FileMode.Create);
                     BinaryWriter bw = new BinaryWriter(fs);
                     bw.Write(Options.OptTempType);
                     bw.Write(Options.OptTimeScale);
@@ -640,9 +642,9 @@ namespace IxraTix
                 {
                     mmTimerReading.Stop();
                     mmTimerLive.Start();
-                    MessageBox.Show(LanguagePack.MsgPkg[7], "", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                     btnStartProcess.Text = strStartProcess;
                     StopProcess();
+                    MessageBox.Show(LanguagePack.MsgPkg[7], "", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
                 else
                 {

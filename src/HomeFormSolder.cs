@@ -330,11 +330,12 @@ namespace IxraTix
         /// </summary>
         private void GetSettings()
         {
+            FileStream fs2 = null;
             try
             {
                 Options.OptSettingPath = Path.GetDirectoryName(Application.ExecutablePath) + "\\options";
 
-                FileStream fs2 = new FileStream(Options.OptSettingPath, FileMode.Open);
+                fs2 = new FileStream(Options.OptSettingPath, FileMode.Open);
                 BinaryReader reader = new BinaryReader(fs2);
                 Options.OptTempType = reader.ReadByte();
                 Options.OptTimeScale = reader.ReadByte();
@@ -345,6 +346,7 @@ namespace IxraTix
             }
             catch
             {
+                if (fs2 != null) fs2.Close();
                 // If the defaults cannot be written either, the application exits.
                 try
                 {
@@ -354,7 +356,7 @@ namespace IxraTix
 
 
 
-                    FileStream fs2 = new FileStream(Options.OptSettingPath, FileMode.Create);
+                    fs2 = new FileStream(Options.OptSettingPath, FileMode.Create);
                     BinaryWriter writer = new BinaryWriter(fs2);
                     writer.Write(Options.OptTempType);
                     writer.Write(Options.OptTimeScale);
@@ -451,10 +453,13 @@ namespace IxraTix
             short high1 = 0, low1 = 0, high2 = 0, low2 = 0;
 
             byte[] buffer = new byte[8];
-            high1 = short.Parse(txtHigh1.Text);
-            low1 = short.Parse(txtLow1.Text);
-            high2 = short.Parse(txtHigh2.Text);
-            low2 = short.Parse(txtLow2.Text);
+            // A box that Leave cleared is empty: nothing is sent until all four are filled in.
+            if (!short.TryParse(txtHigh1.Text, out high1) || !short.TryParse(txtLow1.Text, out low1) ||
+                !short.TryParse(txtHigh2.Text, out high2) || !short.TryParse(txtLow2.Text, out low2))
+            {
+                MessageBox.Show(LanguagePack.MsgPkg[17], "", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                return;
+            }
             // Equal high and low values pass. Only a high below its low is rejected, and in that
             // case nothing is sent.
             if ((high1 < low1) || (high2 < low2))
@@ -521,10 +526,10 @@ namespace IxraTix
             }
             else
             {
-                txtHigh1.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(100), 1));
-                txtLow1.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(50),1));
-                txtHigh2.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(200),1));
-                txtLow2.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(100),1));
+                txtHigh1.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(450), 1));
+                txtLow1.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(250),1));
+                txtHigh2.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(450),1));
+                txtLow2.Text = Convert.ToString(ClassSpecial.TempConvert(Convert.ToInt16(250),1));
 
             }
             txtHigh1.Enabled = false;

@@ -774,9 +774,9 @@ namespace IxraTix
 		/// </summary>
 		private void txtCreateUH1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateUH1.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateUH1.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateUH1.Text);
 				if (Tmp < 0)
 				{
 					txtCreateUH1.Text = "0";
@@ -793,9 +793,9 @@ namespace IxraTix
 
 		private void txtCreateLH1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateLH1.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateLH1.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateLH1.Text);
 				if (Tmp < 0)
 				{
 					txtCreateLH1.Text = "0";
@@ -812,9 +812,9 @@ namespace IxraTix
 
 		private void txtCreateSH1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateSH1.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateSH1.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateSH1.Text);
 				if (Tmp < 0)
 				{
 					txtCreateSH1.Text = "0";
@@ -831,9 +831,9 @@ namespace IxraTix
 
 		private void txtCreateUH2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateUH2.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateUH2.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateUH2.Text);
 				if (Tmp < 0)
 				{
 					txtCreateUH2.Text = "0";
@@ -850,9 +850,9 @@ namespace IxraTix
 
 		private void txtCreateLH2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateLH2.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateLH2.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateLH2.Text);
 				if (Tmp < 0)
 				{
 					txtCreateLH2.Text = "0";
@@ -869,9 +869,9 @@ namespace IxraTix
 
 		private void txtCreateSH2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateSH2.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateSH2.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateSH2.Text);
 				if (Tmp < 0)
 				{
 					txtCreateSH2.Text = "0";
@@ -888,9 +888,9 @@ namespace IxraTix
 
 		private void txtCreateUH3_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateUH3.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateUH3.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateUH3.Text);
 				if (Tmp < 0)
 				{
 					txtCreateUH3.Text = "0";
@@ -907,9 +907,9 @@ namespace IxraTix
 
 		private void txtCreateLH3_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateLH3.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateLH3.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateLH3.Text);
 				if (Tmp < 0)
 				{
 					txtCreateLH3.Text = "0";
@@ -926,9 +926,9 @@ namespace IxraTix
 
 		private void txtCreateSH3_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			if (txtCreateSH3.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateSH3.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateSH3.Text);
 				if (Tmp < 0)
 				{
 					txtCreateSH3.Text = "0";
@@ -949,9 +949,10 @@ namespace IxraTix
 		/// </summary>
 		private void txtCreateUH1_Leave(object sender, System.EventArgs e)
 		{
-			if (txtCreateUH1.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateUH1.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateUH1.Text);
+				Tmp = Math.Min(Math.Max(Tmp, 0), 100);
 				// Tmp/5 is integer division, so Tmp minus (Tmp/5)*5 is the remainder 0..4.
 				// Remainders of 3 and 4 round up.
 				if ((Tmp - (Math.Abs(Tmp/5))*5) >= (double)5/2)
@@ -975,9 +976,10 @@ namespace IxraTix
 
 		private void txtCreateLH1_Leave(object sender, System.EventArgs e)
 		{
-			if (txtCreateLH1.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateLH1.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateLH1.Text);
+				Tmp = Math.Min(Math.Max(Tmp, 0), 100);
 				if ((Tmp - (Math.Abs(Tmp/5))*5) >= (double)5/2)
 				{
 					Tmp = ((Math.Abs(Tmp/5))*5)+5;
@@ -998,9 +1000,10 @@ namespace IxraTix
 
 		private void txtCreateSH1_Leave(object sender, System.EventArgs e)
 		{
-			if (txtCreateSH1.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateSH1.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateSH1.Text);
+				Tmp = Math.Min(Math.Max(Tmp, 0), 100);
 				if ((Tmp - (Math.Abs(Tmp/5))*5) >= (double)5/2)
 				{
 					Tmp = ((Math.Abs(Tmp/5))*5)+5;
@@ -1021,9 +1024,10 @@ namespace IxraTix
 
 		private void txtCreateUH2_Leave(object sender, System.EventArgs e)
 		{
-			if (txtCreateUH2.Text != "")
+			int Tmp;
+			if (int.TryParse(txtCreateUH2.Text, out Tmp))
 			{
-				int Tmp = int.Parse(txtCreateUH2.Text);
+				Tmp = Math.Min(Math.Max(Tmp, 0), 100);
 				if ((Tmp - (Math.Abs(Tmp/5))*5) >= (double)5/2)
 				{
 					Tmp = ((Math.Abs(Tmp/5))*5)+5;

@@ -479,9 +479,9 @@ namespace IxraTix
         private void txtEditUH1_KeyUp(object sender, KeyEventArgs e)
         {
             // An empty field is left alone while typing. It becomes 0 only when focus leaves.
-            if (txtEditUH1.Text != "")
+            int temp;
+            if (int.TryParse(txtEditUH1.Text, out temp))
             {
-                int temp = int.Parse(txtEditUH1.Text);
                 // Typed power is clamped to 0 to 100 on every key release. Snapping to steps of
                 // five waits until the field loses focus.
                 if (temp < 0)
@@ -499,9 +499,9 @@ namespace IxraTix
         }
         private void txtEditLH1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtEditLH1.Text != "")
+            int temp;
+            if (int.TryParse(txtEditLH1.Text, out temp))
             {
-                int temp = int.Parse(txtEditLH1.Text);
                 if (temp < 0)
                 {
                     txtEditLH1.Text = "0";
@@ -517,9 +517,9 @@ namespace IxraTix
         }
         private void txtEditSH1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtEditSH1.Text != "")
+            int temp;
+            if (int.TryParse(txtEditSH1.Text, out temp))
             {
-                int temp = int.Parse(txtEditSH1.Text);
                 if (temp < 0)
                 {
                     txtEditSH1.Text = "0";
@@ -535,9 +535,9 @@ namespace IxraTix
         }
         private void txtEditUH2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtEditUH2.Text != "")
+            int temp;
+            if (int.TryParse(txtEditUH2.Text, out temp))
             {
-                int temp = int.Parse(txtEditUH2.Text);
                 if (temp < 0)
                 {
                     txtEditUH2.Text = "0";
@@ -553,9 +553,9 @@ namespace IxraTix
         }
         private void txtEditUH3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtEditUH3.Text != "")
+            int temp;
+            if (int.TryParse(txtEditUH3.Text, out temp))
             {
-                int temp = int.Parse(txtEditUH3.Text);
                 if (temp < 0)
                 {
                     txtEditUH3.Text = "0";
@@ -571,9 +571,9 @@ namespace IxraTix
         }
         private void txtEditLH2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtEditLH2.Text != "")
+            int temp;
+            if (int.TryParse(txtEditLH2.Text, out temp))
             {
-                int temp = int.Parse(txtEditLH2.Text);
                 if (temp < 0)
                 {
                     txtEditLH2.Text = "0";
@@ -589,9 +589,9 @@ namespace IxraTix
         }
         private void txtEditLH3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtEditLH3.Text != "")
+            int temp;
+            if (int.TryParse(txtEditLH3.Text, out temp))
             {
-                int temp = int.Parse(txtEditLH3.Text);
                 if (temp < 0)
                 {
                     txtEditLH3.Text = "0";
@@ -607,9 +607,9 @@ namespace IxraTix
         }
         private void txtEditSH2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtEditSH2.Text != "")
+            int temp;
+            if (int.TryParse(txtEditSH2.Text, out temp))
             {
-                int temp = int.Parse(txtEditSH2.Text);
                 if (temp < 0)
                 {
                     txtEditSH2.Text = "0";
@@ -625,9 +625,9 @@ namespace IxraTix
         }
         private void txtEditSH3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (txtEditSH3.Text != "")
+            int temp;
+            if (int.TryParse(txtEditSH3.Text, out temp))
             {
-                int temp = int.Parse(txtEditSH3.Text);
                 if (temp < 0)
                 {
                     txtEditSH3.Text = "0";
@@ -644,9 +644,10 @@ namespace IxraTix
 
         private void txtEditUH1_Leave(object sender, EventArgs e)
         {
-            if (txtEditUH1.Text != "")
+            int temp;
+            if (int.TryParse(txtEditUH1.Text, out temp))
             {
-                int temp = int.Parse(txtEditUH1.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 // Same step-of-five snap as the sliders: 42 becomes 40, 43 becomes 45, 97 becomes
                 // 95 and 98 becomes 100. The field and slider are both set from the snapped value
                 // so they always show the same step.
@@ -668,9 +669,10 @@ namespace IxraTix
         }
         private void txtEditLH1_Leave(object sender, EventArgs e)
         {
-            if (txtEditLH1.Text != "")
+            int temp;
+            if (int.TryParse(txtEditLH1.Text, out temp))
             {
-                int temp = int.Parse(txtEditLH1.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 if ((temp - (int)(Math.Abs((temp / 5)) * 5)) >= 2.5)
                     temp = (int)(Math.Abs((temp / 5)) * 5) + 5;
                 else
@@ -687,9 +689,10 @@ namespace IxraTix
         }
         private void txtEditSH1_Leave(object sender, EventArgs e)
         {
-            if (txtEditSH1.Text != "")
+            int temp;
+            if (int.TryParse(txtEditSH1.Text, out temp))
             {
-                int temp = int.Parse(txtEditSH1.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 if ((temp - (int)(Math.Abs((temp / 5)) * 5)) >= 2.5)
                     temp = (int)(Math.Abs((temp / 5)) * 5) + 5;
                 else
@@ -706,9 +709,10 @@ namespace IxraTix
         }
         private void txtEditUH2_Leave(object sender, EventArgs e)
         {
-            if (txtEditUH2.Text != "")
+            int temp;
+            if (int.TryParse(txtEditUH2.Text, out temp))
             {
-                int temp = int.Parse(txtEditUH2.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 if ((temp - (int)(Math.Abs((temp / 5)) * 5)) >= 2.5)
                     temp = (int)(Math.Abs((temp / 5)) * 5) + 5;
                 else
@@ -725,9 +729,10 @@ namespace IxraTix
         }
         private void txtEditUH3_Leave(object sender, EventArgs e)
         {
-            if (txtEditUH3.Text != "")
+            int temp;
+            if (int.TryParse(txtEditUH3.Text, out temp))
             {
-                int temp = int.Parse(txtEditUH3.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 if ((temp - (int)(Math.Abs((temp / 5)) * 5)) >= 2.5)
                     temp = (int)(Math.Abs((temp / 5)) * 5) + 5;
                 else
@@ -744,9 +749,10 @@ namespace IxraTix
         }
         private void txtEditLH2_Leave(object sender, EventArgs e)
         {
-            if (txtEditLH2.Text != "")
+            int temp;
+            if (int.TryParse(txtEditLH2.Text, out temp))
             {
-                int temp = int.Parse(txtEditLH2.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 if ((temp - (int)(Math.Abs((temp / 5)) * 5)) >= 2.5)
                     temp = (int)(Math.Abs((temp / 5)) * 5) + 5;
                 else
@@ -763,9 +769,10 @@ namespace IxraTix
         }
         private void txtEditLH3_Leave(object sender, EventArgs e)
         {
-            if (txtEditLH3.Text != "")
+            int temp;
+            if (int.TryParse(txtEditLH3.Text, out temp))
             {
-                int temp = int.Parse(txtEditLH3.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 if ((temp - (int)(Math.Abs((temp / 5)) * 5)) >= 2.5)
                     temp = (int)(Math.Abs((temp / 5)) * 5) + 5;
                 else
@@ -782,9 +789,10 @@ namespace IxraTix
         }
         private void txtEditSH2_Leave(object sender, EventArgs e)
         {
-            if (txtEditSH2.Text != "")
+            int temp;
+            if (int.TryParse(txtEditSH2.Text, out temp))
             {
-                int temp = int.Parse(txtEditSH2.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 if ((temp - (int)(Math.Abs((temp / 5)) * 5)) >= 2.5)
                     temp = (int)(Math.Abs((temp / 5)) * 5) + 5;
                 else
@@ -801,9 +809,10 @@ namespace IxraTix
         }
         private void txtEditSH3_Leave(object sender, EventArgs e)
         {
-            if (txtEditSH3.Text != "")
+            int temp;
+            if (int.TryParse(txtEditSH3.Text, out temp))
             {
-                int temp = int.Parse(txtEditSH3.Text);
+                temp = Math.Min(Math.Max(temp, 0), 100);
                 if ((temp - (int)(Math.Abs((temp / 5)) * 5)) >= 2.5)
                     temp = (int)(Math.Abs((temp / 5)) * 5) + 5;
                 else

@@ -14,11 +14,13 @@ namespace IxraTix
         #region Control Events
         private void txtCreateLH2_Leave(object sender, EventArgs e)
         {
-            // An empty box is treated as zero so that the slider and the text stay in step after
-            // the field loses focus.
-            if (txtCreateLH2.Text != "")
+            // An empty box, or pasted text that is not a number, is treated as zero so that the
+            // slider and the text stay in step after the field loses focus. A pasted value is
+            // held within the slider's 0 to 100 first.
+            int valueTemp;
+            if (int.TryParse(txtCreateLH2.Text, out valueTemp))
             {
-                int valueTemp = int.Parse(txtCreateLH2.Text);
+                valueTemp = Math.Min(Math.Max(valueTemp, 0), 100);
                 // Rounds to the nearest multiple of 5, halves going up: 37 gives 35, 38 gives 40,
                 // 42 gives 40. Integer division truncates toward zero, so the rounding only holds
                 // for non-negative input.
@@ -43,9 +45,10 @@ namespace IxraTix
         /// </summary>
         private void txtCreateSH2_Leave(object sender, EventArgs e)
         {
-            if (txtCreateSH2.Text != "")
+            int valueTemp;
+            if (int.TryParse(txtCreateSH2.Text, out valueTemp))
             {
-                int valueTemp = int.Parse(txtCreateSH2.Text);
+                valueTemp = Math.Min(Math.Max(valueTemp, 0), 100);
                 if ((double)(valueTemp - (Math.Abs((valueTemp / 5)) * 5)) >= 2.5)
                     valueTemp = Math.Abs((valueTemp / 5)) * 5 + 5;
                 else
@@ -66,9 +69,10 @@ namespace IxraTix
         /// </summary>
         private void txtCreateUH3_Leave(object sender, EventArgs e)
         {
-            if (txtCreateUH3.Text != "")
+            int valueTemp;
+            if (int.TryParse(txtCreateUH3.Text, out valueTemp))
             {
-                int valueTemp = int.Parse(txtCreateUH3.Text);
+                valueTemp = Math.Min(Math.Max(valueTemp, 0), 100);
                 if ((double)(valueTemp - (Math.Abs((valueTemp / 5)) * 5)) >= 2.5)
                     valueTemp = Math.Abs((valueTemp / 5)) * 5 + 5;
                 else
@@ -88,9 +92,10 @@ namespace IxraTix
         /// </summary>
         private void txtCreateLH3_Leave(object sender, EventArgs e)
         {
-            if (txtCreateLH3.Text != "")
+            int valueTemp;
+            if (int.TryParse(txtCreateLH3.Text, out valueTemp))
             {
-                int valueTemp = int.Parse(txtCreateLH3.Text);
+                valueTemp = Math.Min(Math.Max(valueTemp, 0), 100);
                 if ((double)(valueTemp - (Math.Abs((valueTemp / 5)) * 5)) >= 2.5)
                     valueTemp = Math.Abs((valueTemp / 5)) * 5 + 5;
                 else
@@ -111,9 +116,10 @@ namespace IxraTix
         /// </summary>
         private void txtCreateSH3_Leave(object sender, EventArgs e)
         {
-            if (txtCreateSH3.Text != "")
+            int valueTemp;
+            if (int.TryParse(txtCreateSH3.Text, out valueTemp))
             {
-                int valueTemp = int.Parse(txtCreateSH3.Text);
+                valueTemp = Math.Min(Math.Max(valueTemp, 0), 100);
                 if ((double)(valueTemp - (Math.Abs((valueTemp / 5)) * 5)) >= 2.5)
                     valueTemp = Math.Abs((valueTemp / 5)) * 5 + 5;
                 else

@@ -385,11 +385,11 @@ namespace IxraTix
 
         private void txtEditUH1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (this.txtEditUH1.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditUH1.Text, out power))
             {
                 // Clamps while typing, so entering 150 turns the text into 100 before Leave rounds
                 // it.
-                int power = int.Parse(this.txtEditUH1.Text);
                 if (power < 0)
                 {
                     this.txtEditUH1.Text = "0";
@@ -405,9 +405,9 @@ namespace IxraTix
 
         private void txtEditLH1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (this.txtEditLH1.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditLH1.Text, out power))
             {
-                int power = int.Parse(this.txtEditLH1.Text);
                 if (power < 0)
                 {
                     this.txtEditLH1.Text = "0";
@@ -423,9 +423,9 @@ namespace IxraTix
 
         private void txtEditUH2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (this.txtEditUH2.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditUH2.Text, out power))
             {
-                int power = int.Parse(this.txtEditUH2.Text);
                 if (power < 0)
                 {
                     this.txtEditUH2.Text = "0";
@@ -441,9 +441,9 @@ namespace IxraTix
 
         private void txtEditUH3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (this.txtEditUH3.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditUH3.Text, out power))
             {
-                int power = int.Parse(this.txtEditUH3.Text);
                 if (power < 0)
                 {
                     this.txtEditUH3.Text = "0";
@@ -459,9 +459,9 @@ namespace IxraTix
 
         private void txtEditLH2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (this.txtEditLH2.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditLH2.Text, out power))
             {
-                int power = int.Parse(this.txtEditLH2.Text);
                 if (power < 0)
                 {
                     this.txtEditLH2.Text = "0";
@@ -477,9 +477,9 @@ namespace IxraTix
 
         private void txtEditLH3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (this.txtEditLH3.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditLH3.Text, out power))
             {
-                int power = int.Parse(this.txtEditLH3.Text);
                 if (power < 0)
                 {
                     this.txtEditLH3.Text = "0";
@@ -495,9 +495,10 @@ namespace IxraTix
 
         private void txtEditUH1_Leave(object sender, EventArgs e)
         {
-            if (this.txtEditUH1.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditUH1.Text, out power))
             {
-                int power = int.Parse(this.txtEditUH1.Text);
+                power = Math.Min(Math.Max(power, 0), 100);
                 // Same rounding as the slider handlers. KeyUp has already capped the text at 100,
                 // so the rounded value stays within 0 to 100. For example, 96 becomes 100 and 100
                 // stays 100.
@@ -522,9 +523,10 @@ namespace IxraTix
 
         private void txtEditLH1_Leave(object sender, EventArgs e)
         {
-            if (this.txtEditLH1.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditLH1.Text, out power))
             {
-                int power = int.Parse(this.txtEditLH1.Text);
+                power = Math.Min(Math.Max(power, 0), 100);
                 if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
                     power = (Math.Abs(power / 10) * 10) + 10;
@@ -545,9 +547,10 @@ namespace IxraTix
 
         private void txtEditUH2_Leave(object sender, EventArgs e)
         {
-            if (this.txtEditUH2.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditUH2.Text, out power))
             {
-                int power = int.Parse(this.txtEditUH2.Text);
+                power = Math.Min(Math.Max(power, 0), 100);
                 if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
                     power = (Math.Abs(power / 10) * 10) + 10;
@@ -568,9 +571,10 @@ namespace IxraTix
 
         private void txtEditUH3_Leave(object sender, EventArgs e)
         {
-            if (this.txtEditUH3.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditUH3.Text, out power))
             {
-                int power = int.Parse(this.txtEditUH3.Text);
+                power = Math.Min(Math.Max(power, 0), 100);
                 if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
                     power = (Math.Abs(power / 10) * 10) + 10;
@@ -591,9 +595,10 @@ namespace IxraTix
 
         private void txtEditLH2_Leave(object sender, EventArgs e)
         {
-            if (this.txtEditLH2.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditLH2.Text, out power))
             {
-                int power = int.Parse(this.txtEditLH2.Text);
+                power = Math.Min(Math.Max(power, 0), 100);
                 if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
                     power = (Math.Abs(power / 10) * 10) + 10;
@@ -614,9 +619,10 @@ namespace IxraTix
 
         private void txtEditLH3_Leave(object sender, EventArgs e)
         {
-            if (this.txtEditLH3.Text != "")
+            int power;
+            if (int.TryParse(this.txtEditLH3.Text, out power))
             {
-                int power = int.Parse(this.txtEditLH3.Text);
+                power = Math.Min(Math.Max(power, 0), 100);
                 if ((power - (Math.Abs(power / 10) * 10)) >= 5)
                 {
                     power = (Math.Abs(power / 10) * 10) + 10;

@@ -8,14 +8,14 @@ namespace IxraTix
 	public partial class ProfileEditorForm7550 : Form
 	{
 		/// <summary>
-		/// Clamps LH3 to 0–100 on each key release. The box is expected to be non-empty and numeric
-		/// here; int.Parse is not guarded.
+		/// Clamps LH3 to 0–100 on each key release. Pasted text that is not a number is left for
+		/// Leave.
 		/// </summary>
 		private void txtCreateLH3_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (txtCreateLH3.Text != "")
+			int power;
+			if (int.TryParse(txtCreateLH3.Text, out power))
 			{
-				int power = int.Parse(txtCreateLH3.Text);
 				if (power < 0)
 				{
 					txtCreateLH3.Text = "0";
@@ -30,13 +30,15 @@ namespace IxraTix
 		/// <summary>
 		/// On leave, the value is rounded to the nearest multiple of 10, and the slider is kept in
 		/// step. For example, 47 gives tens = 40 and a remainder of 7, which rounds up to 50; 44
-		/// rounds down to 40. An empty box becomes 0.
+		/// rounds down to 40. A pasted value is held within 0–100 first. An empty box, or text that
+		/// is not a number, becomes 0.
 		/// </summary>
 		private void txtCreateUH1_Leave(object sender, EventArgs e)
 		{
-			if (txtCreateUH1.Text != "")
+			int power;
+			if (int.TryParse(txtCreateUH1.Text, out power))
 			{
-				int power = int.Parse(txtCreateUH1.Text);
+				power = Math.Min(Math.Max(power, 0), 100);
 				int tens = Math.Abs(power / 10) * 10;
 				power = (power - tens >= 5) ? tens + 10 : tens;
 				txtCreateUH1.Text = power.ToString();
@@ -51,9 +53,10 @@ namespace IxraTix
 
 		private void txtCreateLH1_Leave(object sender, EventArgs e)
 		{
-			if (txtCreateLH1.Text != "")
+			int power;
+			if (int.TryParse(txtCreateLH1.Text, out power))
 			{
-				int power = int.Parse(txtCreateLH1.Text);
+				power = Math.Min(Math.Max(power, 0), 100);
 				int tens = Math.Abs(power / 10) * 10;
 				power = (power - tens >= 5) ? tens + 10 : tens;
 				txtCreateLH1.Text = power.ToString();
@@ -68,9 +71,10 @@ namespace IxraTix
 
 		private void txtCreateUH2_Leave(object sender, EventArgs e)
 		{
-			if (txtCreateUH2.Text != "")
+			int power;
+			if (int.TryParse(txtCreateUH2.Text, out power))
 			{
-				int power = int.Parse(txtCreateUH2.Text);
+				power = Math.Min(Math.Max(power, 0), 100);
 				int tens = Math.Abs(power / 10) * 10;
 				power = (power - tens >= 5) ? tens + 10 : tens;
 				txtCreateUH2.Text = power.ToString();
@@ -85,9 +89,10 @@ namespace IxraTix
 
 		private void txtCreateLH2_Leave(object sender, EventArgs e)
 		{
-			if (txtCreateLH2.Text != "")
+			int power;
+			if (int.TryParse(txtCreateLH2.Text, out power))
 			{
-				int power = int.Parse(txtCreateLH2.Text);
+				power = Math.Min(Math.Max(power, 0), 100);
 				int tens = Math.Abs(power / 10) * 10;
 				power = (power - tens >= 5) ? tens + 10 : tens;
 				txtCreateLH2.Text = power.ToString();
@@ -102,9 +107,10 @@ namespace IxraTix
 
 		private void txtCreateUH3_Leave(object sender, EventArgs e)
 		{
-			if (txtCreateUH3.Text != "")
+			int power;
+			if (int.TryParse(txtCreateUH3.Text, out power))
 			{
-				int power = int.Parse(txtCreateUH3.Text);
+				power = Math.Min(Math.Max(power, 0), 100);
 				int tens = Math.Abs(power / 10) * 10;
 				power = (power - tens >= 5) ? tens + 10 : tens;
 				txtCreateUH3.Text = power.ToString();
@@ -119,9 +125,10 @@ namespace IxraTix
 
 		private void txtCreateLH3_Leave(object sender, EventArgs e)
 		{
-			if (txtCreateLH3.Text != "")
+			int power;
+			if (int.TryParse(txtCreateLH3.Text, out power))
 			{
-				int power = int.Parse(txtCreateLH3.Text);
+				power = Math.Min(Math.Max(power, 0), 100);
 				int tens = Math.Abs(power / 10) * 10;
 				power = (power - tens >= 5) ? tens + 10 : tens;
 				txtCreateLH3.Text = power.ToString();

@@ -774,9 +774,9 @@ namespace IxraTix
         /// </summary>
         private void txtCreateUH1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (txtCreateUH1.Text != "")
+            int i;
+            if (int.TryParse(txtCreateUH1.Text, out i))
             {
-                int i = int.Parse(txtCreateUH1.Text);
                 if (i < 0)
                 {
                     txtCreateUH1.Text = "0";
@@ -791,9 +791,9 @@ namespace IxraTix
         }
         private void txtCreateLH1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (txtCreateLH1.Text != "")
+            int i;
+            if (int.TryParse(txtCreateLH1.Text, out i))
             {
-                int i = int.Parse(txtCreateLH1.Text);
                 if (i < 0)
                 {
                     txtCreateLH1.Text = "0";
@@ -808,9 +808,9 @@ namespace IxraTix
         }
         private void txtCreateUH2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (txtCreateUH2.Text != "")
+            int i;
+            if (int.TryParse(txtCreateUH2.Text, out i))
             {
-                int i = int.Parse(txtCreateUH2.Text);
                 if (i < 0)
                 {
                     txtCreateUH2.Text = "0";
@@ -825,9 +825,9 @@ namespace IxraTix
         }
         private void txtCreateLH2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (txtCreateLH2.Text != "")
+            int i;
+            if (int.TryParse(txtCreateLH2.Text, out i))
             {
-                int i = int.Parse(txtCreateLH2.Text);
                 if (i < 0)
                 {
                     txtCreateLH2.Text = "0";
@@ -842,9 +842,9 @@ namespace IxraTix
         }
         private void txtCreateUH3_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (txtCreateUH3.Text != "")
+            int i;
+            if (int.TryParse(txtCreateUH3.Text, out i))
             {
-                int i = int.Parse(txtCreateUH3.Text);
                 if (i < 0)
                 {
                     txtCreateUH3.Text = "0";

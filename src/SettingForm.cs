@@ -442,6 +442,7 @@ namespace IxraTix
 				MaxSafetyTemp = 400;
 				// Maximum is set before Value so the value is placed against the new scale's
 				// range.
+				sliderSafetyTemp.Minimum = 0;
 				sliderSafetyTemp.Maximum = Convert.ToInt32(MaxSafetyTemp);
 				txtSafetyTempValue.Text = SafetyTemp.ToString();
 				sliderSafetyTemp.Value = Convert.ToInt32(SafetyTemp);
@@ -456,6 +457,7 @@ namespace IxraTix
 				Options.OptTempType = 1;
 				lblTempChar.Text = "° F";
 				MaxSafetyTemp = ClassSpecial.TempConvert(400,1);
+				sliderSafetyTemp.Minimum = 32;
 				sliderSafetyTemp.Maximum = Convert.ToInt32(MaxSafetyTemp);
 				txtSafetyTempValue.Text =  ClassSpecial.TempConvert(SafetyTemp,1).ToString();
 				sliderSafetyTemp.Value = Convert.ToInt32(ClassSpecial.TempConvert(SafetyTemp,1));
@@ -698,6 +700,13 @@ namespace IxraTix
 					SafetyTemp = MaxSafetyTemp;
 				else
 					SafetyTemp = ClassSpecial.TempConvert(MaxSafetyTemp,0);
+			}
+			else if (Options.OptTempType == 1 && Convert.ToInt32(txtSafetyTempValue.Text) < 32)
+			{
+				// Below 32 F is below 0 C, the lowest safety temperature.
+				txtSafetyTempValue.Text = "32";
+				sliderSafetyTemp.Value = 32;
+				SafetyTemp = 0;
 			}
 			else
 			{

@@ -18,6 +18,8 @@ namespace IxraTix
 		private Byte USBError = 0;
 		private Int32 DevicesNum = 0;
 		private Int32 InsertionNumber = 0;
+		// The USB device index of each combo entry.
+		private System.Collections.Generic.List<Int32> DeviceIndexes = new System.Collections.Generic.List<Int32>();
 		private Byte TempID = 5;
 
 		private Byte BLVer0;
@@ -71,7 +73,7 @@ namespace IxraTix
 
 		private void GetSettings()
 		{
-			FileStream fsInputFile;
+			FileStream fsInputFile = null;
 			BinaryReader brReader;
 			try
 			{
@@ -96,7 +98,7 @@ namespace IxraTix
 			}
 			catch
 			{
-
+				if (fsInputFile != null) fsInputFile.Close();
 				try
 				{
 					Options.OptTempType = 0;
@@ -129,6 +131,8 @@ namespace IxraTix
 				}
 				catch
 				{
+					// The message comes from the pack of the default language, loaded here first.
+					GetLanguagePkg();
 					MessageBox.Show("Error 0xC001 :" + LanguagePack.MsgPkg[0], "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					Application.Exit();
 				}
@@ -253,6 +257,7 @@ namespace IxraTix
 				DevicesNum = NumberOfDetectedDevice;
 				InsertionNumber = 0;
 				comboxDevices.Items.Clear();
+				DeviceIndexes.Clear();
 
 				for (int j = 0; j < DevicesNum; j++)
 				{
@@ -281,6 +286,7 @@ namespace IxraTix
 						// InsertionNumber keeps the combo entries contiguous when a device is
 						// skipped.
 						comboxDevices.Items.Insert(InsertionNumber, DeviceSN);
+						DeviceIndexes.Insert(InsertionNumber, j);
 						InsertionNumber++;
 						comboxDevices.SelectedIndex = 0;
 						comboxDevices.Enabled = true;
@@ -330,8 +336,9 @@ namespace IxraTix
 		{
 			mmTimerConnection.Stop();
 			USBError = 0;
-			// The combo's selected index is passed straight to the USB layer as the device index.
-			ClassSpecial.USBOpenDevice(ref USBError, comboxDevices.SelectedIndex);
+			// The selected entry's USB device index, which differs from the combo index once a
+			// device was left out of the list.
+			ClassSpecial.USBOpenDevice(ref USBError, DeviceIndexes[comboxDevices.SelectedIndex]);
 
 			if (USBError == 0)
 			{

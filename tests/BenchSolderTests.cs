@@ -33,7 +33,10 @@ namespace IxraTix.Tests
         [Fact]
         public void B1_LiveTCHandPieceAndPreheater()
         {
+            // An options file too short to read is written anew with the defaults.
+            File.WriteAllBytes(OptionsFile, new byte[2]);
             HomeFormBench bench = Station.Home<HomeFormBench>(product: 3);
+            Assert.Equal(new byte[] { 0, 1, 0 }, File.ReadAllBytes(OptionsFile));
             Environment.SetEnvironmentVariable("SIUSBXP_HANDPIECE", "0");
             Ui.Call(bench, "mmTimerLive_Tick");
             Assert.EndsWith("25° C", Ui.Get<Label>(bench, "lblTCValue").Text);
@@ -50,6 +53,9 @@ namespace IxraTix.Tests
             Ui.Readings(bench, 6);
             Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
             Assert.Equal(0, Ui.Get<byte>(bench, "RunningFlag"));
+            // A run that reaches its process time is stopped on the station while the form says so.
+            Ui.Run(() => Ui.Call(bench, "btnStartProcess_Click"));
+            Assert.Equal(0, Station.AtTheEndOfTheProcessTime(bench)[5]);
             string graph = Ui.TempFile(".jpg");
             Ui.Run(() => Ui.Call(bench, "btnSaveGraph_Click"), Ui.File(graph));
             Assert.True(File.Exists(graph));
@@ -86,6 +92,8 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(solder, "txtHigh1_Leave"));
             Assert.Equal(solder.LanguagePack.MsgPkg[64] + " 420 C", Ui.Messages.Last());
             Assert.Equal("", high1.Text);
+            Ui.Run(() => Ui.Click(solder, "btnSave"));
+            Assert.Equal(solder.LanguagePack.MsgPkg[17], Ui.Messages.Last());
             high1.Text = "752";
             Ui.Run(() => Ui.Call(solder, "txtHigh1_Leave"));
             Assert.Equal("752", high1.Text);
@@ -93,12 +101,19 @@ namespace IxraTix.Tests
             Assert.Equal(Ui.Get<string>(solder, "StrMsgDownloadComplete"), Ui.Messages.Last());
             byte[] reading = Station.Reading();
             Assert.Equal(400, reading[1] + reading[2] * 256);
+            // The presets in Fahrenheit are those in Celsius.
+            Ui.Run(() => Ui.Click(solder, "btnDefault"));
+            Ui.Run(() => Ui.Click(solder, "btnSave"));
+            reading = Station.Reading();
+            Assert.Equal(new[] { 450, 250, 450, 250 }, new[] { 1, 3, 5, 7 }.Select(i => reading[i] + reading[i + 1] * 256));
         }
 
         [Fact]
         public void D3_LanguageAndUnitChosenBeforeALoadTakeEffectAndExitCloses()
         {
+            File.WriteAllBytes(OptionsFile, new byte[2]);
             HomeFormSolder solder = Station.Home<HomeFormSolder>(product: 5);
+            Assert.Equal(new byte[] { 0, 1, 0 }, File.ReadAllBytes(OptionsFile));
             Assert.Equal("Edit", Ui.Get<Button>(solder, "btnEdit").Text);
             Settings(solder, 2, true);
             Assert.Equal("Изменить", Ui.Get<Button>(solder, "btnEdit").Text);

@@ -22,10 +22,24 @@ namespace IxraTix.Tests
             }
         }
 
+        /// <summary>Pastes into a heater power box and leaves it: what is not a number counts as
+        /// an empty box, 0, and a power beyond 100 is held at 100.</summary>
+        internal static void PasteIntoPowerBox(Form form, string box)
+        {
+            foreach (string[] pasted in new[] { new[] { "1a", "0" }, new[] { "150", "100" } })
+            {
+                Ui.Get<TextBox>(form, box).Text = pasted[0];
+                Ui.Call(form, box + "_KeyUp", form, null);
+                Ui.Call(form, box + "_Leave");
+                Assert.Equal(pasted[1], Ui.Get<TextBox>(form, box).Text);
+            }
+        }
+
         [Fact]
         public void H8_StandardProfileIsCreatedSavedAndOpenedForEditing()
         {
             ProfileEditorForm editor = Station.Editor<ProfileEditorForm>(false);
+            PasteIntoPowerBox(editor, "txtCreateLH2");
             Fill(editor, "Create", "Leaded A", "120", "160", "210", "30", "0", "Heat", "Soak", "Melt");
             string file = Ui.TempFile(".jprof");
             Ui.Run(() => Ui.Call(editor, "btnCreateSaveProfile_Click"), Ui.File(file));
@@ -59,6 +73,7 @@ namespace IxraTix.Tests
         public void R8_ProfileIsCreatedSavedOpenedAndExported()
         {
             ProfileEditorForm7550 editor = Station.Editor<ProfileEditorForm7550>(true);
+            PasteIntoPowerBox(editor, "txtCreateUH1");
             Fill(editor, "Create", "Upper lower", "120", "160", "210", "30", "0", "Heat", "Soak", "Melt");
             string file = Ui.TempFile(".jvy");
             Ui.Run(() => Ui.Call(editor, "btnCreateSaveProfile_Click"), Ui.File(file));

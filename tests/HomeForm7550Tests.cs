@@ -104,6 +104,8 @@ namespace IxraTix.Tests
             Ui.Readings(home, 4);
             int last = Ui.Get<int>(home, "TimeIndex") - 1;
             Assert.True(tc1[last] > tc1[last - 3], "Run Heaters heats again at the powers that were set");
+            // At the end of the process time the heaters are off while the form says so.
+            Assert.Equal(0, Station.AtTheEndOfTheProcessTime(home)[16]);
         }
 
         [Fact]
@@ -112,10 +114,23 @@ namespace IxraTix.Tests
             HomeForm7550 home = Online(tempType: 1);
             Ui.Call(home, "mmTimerLive_Tick");
             Ui.Run(() => Ui.Call(home, "btnRunProfile_Click"), Ui.File(Jvy(302, 356, 464, 500, 1)));
-            Ui.Run(() => Ui.Click(home, "btnEditRunProfileParameters"), Ui.Dialog<EditParametersForm7550>(f => Ui.Click(f, "btnOk")));
+            Ui.Run(() => Ui.Click(home, "btnEditRunProfileParameters"), Ui.Dialog<EditParametersForm7550>(f =>
+            {
+                EditorTests.PasteIntoPowerBox(f, "txtEditLH1");
+                Ui.Click(f, "btnOk");
+            }));
             Start(home);
             Assert.Equal(1, Ui.Get<byte>(home, "RunningFlag"));
             Assert.Equal(260, Ui.Get<short>(home, "ProcessAlarmTempCel"));
+            // A safety temperature changed during the run leaves the polling to the reading timer.
+            Ui.Run(() => Ui.Call(home, "menubtnSetting_Click"), Ui.Dialog<SettingForm>(f =>
+            {
+                Ui.Get<TextBox>(f, "txtSafetyTempValue").Text = "536";
+                Ui.Call(f, "txtSafetyTempValue_Leave");
+                Ui.Click(f, "btnOk");
+            }));
+            Assert.Equal(280, Ui.Get<short>(home, "SafetyTemp"));
+            Assert.False(Ui.Get<System.Timers.Timer>(Ui.Get<Multimedia.Timer>(home, "mmTimerLive"), "timer").Enabled);
         }
 
         [Fact]
@@ -147,6 +162,14 @@ namespace IxraTix.Tests
             for (int i = 0; i < draw.Length; i++) draw[i] = 100;
             Ui.Set(home, "DrawArrayIndex", draw.Length + 5);
             Ui.Readings(home, 1);
+            // With a step of two readings, the full chart scrolls by one point every second reading.
+            Ui.Set(home, "ReadingStep", 2);
+            Ui.Set(home, "ReadingStepIndex", 0);
+            for (int i = 0; i < draw.Length; i++) draw[i] = i;
+            Ui.Readings(home, 1);
+            Assert.Equal(0, draw[0]);
+            Ui.Readings(home, 1);
+            Assert.Equal(1, draw[0]);
             // The readings pause while the files are saved, so the dialogs see a still form.
             Ui.Get<Multimedia.Timer>(home, "mmTimerReading").Stop();
             string data = Ui.TempFile(".jvd");

@@ -76,6 +76,12 @@ namespace IxraTix.Tests
             Ui.Get<TextBox>(home, "txtEditLHValue").Text = "100";
             Ui.Call(home, "txtEditUHValue_Leave");
             Ui.Call(home, "txtEditLHValue_Leave");
+            // An alarm beyond what a temperature holds keeps the form in edit mode.
+            Ui.Get<CheckBox>(home, "cboxManualAlarm").Checked = true;
+            Ui.Get<TextBox>(home, "txtManualAlarmTempValue").Text = "40000";
+            Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
+            Assert.Equal(1, Ui.Get<byte>(home, "HeaterEditFlag"));
+            Ui.Get<CheckBox>(home, "cboxManualAlarm").Checked = false;
             Ui.Run(() => Ui.Click(home, "btnApplyHeaterChanges"));
             Ui.Readings(home, 12);
             Assert.True(Ui.Get<int>(home, "TimeIndex") >= 12);
@@ -99,6 +105,7 @@ namespace IxraTix.Tests
             Assert.Equal("LF long peak", Ui.Get<string>(home, "RunProfName"));
             Ui.Run(() => Ui.Click(home, "btnEditRunProfileParameters"), Ui.Dialog<EditParametersForm>(f =>
             {
+                EditorTests.PasteIntoPowerBox(f, "txtEditUH1");
                 Ui.Get<TextBox>(f, "txtEditReflowMsg").Text = "Cool";
                 Ui.Click(f, "btnOk");
             }));
@@ -239,7 +246,9 @@ namespace IxraTix.Tests
             Ui.Run(() => Ui.Call(home, "btnRunManualProcess_Click"));
             Start(home);
             Ui.Readings(home, 8);
-            Ui.Run(() => Ui.Click(home, "btnStopProcess"));
+            // The run ends at its process time: the station's heaters are off while the form says so.
+            Assert.Equal(0, Station.AtTheEndOfTheProcessTime(home)[16]);
+            Assert.Equal(0, Ui.Get<byte>(home, "RunningFlag"));
             string graph = Ui.TempFile(".jpg"), data = Ui.TempFile(".jvd");
             Ui.Run(() => Ui.Call(home, "menubtnSaveGraph_Click"), Ui.File(graph));
             Ui.Run(() => Ui.Call(home, "menubtnSaveProcessDataFile_Click"), Ui.File(data));

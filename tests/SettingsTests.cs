@@ -51,6 +51,15 @@ namespace IxraTix.Tests
             Ui.Call(form, "sliderSafetyTemp_Scroll", form, new ScrollEventArgs(ScrollEventType.ThumbTrack, 572));
             Assert.Equal(300, form.SafetyTemp);
             Assert.Equal("572", Ui.Get<TextBox>(form, "txtSafetyTempValue").Text);
+            // Below 32 F is below the lowest safety temperature, 0 C.
+            Ui.Get<TextBox>(form, "txtSafetyTempValue").Text = "10";
+            Ui.Call(form, "txtSafetyTempValue_Leave");
+            Assert.Equal(0, form.SafetyTemp);
+            Assert.Equal("32", Ui.Get<TextBox>(form, "txtSafetyTempValue").Text);
+            // Opened in Celsius and switched to Fahrenheit, the slider also ends at 32 F.
+            SettingForm celsius = Settings(0, 0, 250);
+            Ui.Get<RadioButton>(celsius, "cboxFahr").Checked = true;
+            Assert.Equal(32, Ui.Get<MB.Controls.ColorSlider>(celsius, "sliderSafetyTemp").Minimum);
         }
 
         [Theory]
@@ -104,7 +113,16 @@ namespace IxraTix.Tests
             Assert.Equal("BL85000001", Ui.Get<Label>(form, "lblSNValue").Text);
             Assert.Equal("1.03", Ui.Get<Label>(form, "lblBLVerValue").Text);
             Ui.Messages.Clear();
-            // A failed try first: the station does not answer the command after the first one.
+            // A station that does not answer at all: the wait for its reply ends. Should it not,
+            // the station is made to answer after 15 s, and the test fails.
+            Environment.SetEnvironmentVariable("SIUSBXP_DROP", "1 " + Guid.NewGuid());
+            bool stuck = false;
+            using (new System.Threading.Timer(delegate { stuck = true; byte e = 0; ClassSpecial.SendCommand(0xEE, ref e); }, null, 15000, System.Threading.Timeout.Infinite))
+            {
+                Ui.Run(() => Ui.Call(form, "btnDownloadFirmware_Click"), Ui.File(Firmware(0, 3)), Ui.Message(DialogResult.Yes));
+            }
+            Assert.False(stuck, "the wait for the station's reply did not end");
+            // A failed try: the station does not answer the command after the first one.
             Environment.SetEnvironmentVariable("SIUSBXP_DROP", "1@1 " + Guid.NewGuid());
             Ui.Run(() => Ui.Call(form, "btnDownloadFirmware_Click"), Ui.File(Firmware(0, 3)), Ui.Message(DialogResult.Yes));
             Assert.DoesNotContain(form.LanguagePack.MsgPkg[54], Ui.Messages);

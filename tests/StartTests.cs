@@ -44,6 +44,24 @@ namespace IxraTix.Tests
             Ui.Call(form, "mmTimerConnection_Tick");
             Assert.True(Ui.Get<Label>(form, "lblNoDetected").Visible);
             Assert.False(Ui.Get<ComboBox>(form, "comboxDevices").Visible);
+
+            // A file too short to read is written anew.
+            File.WriteAllBytes(SettingsFile, new byte[3]);
+            Start();
+            Assert.Equal(16, new FileInfo(SettingsFile).Length);
+            // One that can't be written is reported in the language's words.
+            string message = "Error 0xC001 :" + Station.Language().MsgPkg[0];
+            File.Delete(SettingsFile);
+            Directory.CreateDirectory(SettingsFile);
+            try
+            {
+                Start();
+                Assert.Contains(message, Ui.Messages);
+            }
+            finally
+            {
+                Directory.Delete(SettingsFile);
+            }
         }
 
         [Theory]

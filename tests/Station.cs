@@ -126,6 +126,16 @@ namespace IxraTix.Tests
             return reading;
         }
 
+        /// <summary>Lets the home form's process time run out; what the station reports while the
+        /// form says so.</summary>
+        public static byte[] AtTheEndOfTheProcessTime(Form home)
+        {
+            byte[] reading = null;
+            Ui.Set(home, "TimeIndex", Ui.Get<int>(home, "ProcessTime") + 1);
+            Ui.Run(() => Ui.Call(home, "mmTimerReading_Tick"), Ui.Message(DialogResult.OK, () => reading = Reading()));
+            return reading;
+        }
+
         /// <summary>A profile editor as the home forms open it: offline, or on a station that
         /// holds the stored profiles.</summary>
         public static T Editor<T>(bool connected, Action stored = null) where T : Form, new()

@@ -150,12 +150,13 @@ namespace IxraTix.Tests
             }
         }
 
-        /// <summary>Answers the next message box with the result.</summary>
-        public static Func<Form, bool> Message(DialogResult result)
+        /// <summary>Answers the next message box with the result, after the action if one is given.</summary>
+        public static Func<Form, bool> Message(DialogResult result, Action before = null)
         {
             return form =>
             {
                 if (form.GetType().Name != "MessageBoxForm") return false;
+                if (before != null) before();
                 form.DialogResult = result;
                 return true;
             };
